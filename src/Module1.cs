@@ -3,24 +3,6 @@ using System;
 internal partial class Module1
 {
   /// <summary>
-  /// Releases the native string stream. The work is done on the sub-object found 88 bytes past the
-  /// start of the stream, not on the pointer passed in. The 88-byte offset is tied to the native
-  /// object layout and must change with it.
-  /// </summary>
-  internal static unsafe void hk(std.ostrstream* a)
-  {
-    // Byte arithmetic keeps the 88 an exact byte count. Adding 88 to a typed pointer would scale
-    // it by the element size.
-    var t1 = (std.ostrstream*)((byte*)a + 88);
-    // hi runs on the sub-object before oq. Keep this order, because oq is handed the same address
-    // and comes last.
-    hi(t1);
-    // The same address is reinterpreted as std.m* for oq. No new pointer is computed, so both
-    // calls see the one object.
-    oq((std.m*)t1);
-  }
-
-  /// <summary>
   /// Turns a raw handle into a vtkBooleanTexture pointer. A handle of any other native type throws
   /// instead of returning a mistyped pointer.
   /// </summary>

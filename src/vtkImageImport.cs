@@ -114,6 +114,11 @@ namespace vtk
             return Marshal.PtrToStringAnsi(ptr);
         }
         
+        public unsafe void SetWholeExtent(int minX, int maxX, int minY, int maxY, int minZ, int maxZ)
+        {
+            Module1.vtkImageImport_SetWholeExtent(Module1.jt(base.m_instance), minX, maxX, minY, maxY, minZ, maxZ);
+        }
+        
         public unsafe void SetDataExtentToWholeExtent()
         {
             Module1.abb(Module1.jt(base.m_instance));

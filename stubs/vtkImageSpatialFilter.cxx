@@ -1,0 +1,6 @@
+// Stand-in for vtkImageSpatialFilter (see vtkImageSpatialFilter.h).
+#include "vtkImageSpatialFilter.h"
+
+#include <vtkObjectFactory.h>
+
+vtkStandardNewMacro(vtkImageSpatialFilter);

@@ -1,0 +1,71 @@
+using System.Runtime.InteropServices;
+
+namespace vtk.Tests;
+
+/// <summary>
+/// The one helper of the tests: an image from a managed array (vtkImageImport) and the voxels of
+/// an image back as doubles (vtkImageExport).
+/// </summary>
+static class Images
+{
+    /// <summary>Imports values as an image of the given extent, in the scalar type given.</summary>
+    public static vtkImageImport Import(Array values, int x1, int y1 = 0, int z1 = 0)
+    {
+        var import = new vtkImageImport();
+        switch (values)
+        {
+            case byte[]: import.SetDataScalarTypeToUnsignedChar(); break;
+            case short[]: import.SetDataScalarTypeToShort(); break;
+            case int[]: import.SetDataScalarTypeToInt(); break;
+            case float[]: import.SetDataScalarTypeToFloat(); break;
+            default: import.SetDataScalarTypeToDouble(); break;
+        }
+        import.SetWholeExtent(0, x1, 0, y1, 0, z1);
+        import.SetDataExtentToWholeExtent();
+        var handle = GCHandle.Alloc(values, GCHandleType.Pinned);
+        try
+        {
+            import.CopyImportVoidPointer(handle.AddrOfPinnedObject(), Buffer.ByteLength(values));
+        }
+        finally
+        {
+            handle.Free();
+        }
+        import.Update();
+        return import;
+    }
+
+    /// <summary>The image as one double a scalar component, in VTK's x-fastest order.</summary>
+    public static double[] Read(vtkImageData image) => Read(image, out _);
+
+    public static double[] Read(vtkImageData image, out vtkImageExport export)
+    {
+        export = new vtkImageExport();
+        export.SetInput(image);
+        export.Update();
+        var bytes = new byte[export.GetDataMemorySize()];
+        var handle = GCHandle.Alloc(bytes, GCHandleType.Pinned);
+        try
+        {
+            export.SetExportVoidPointer(handle.AddrOfPinnedObject());
+            export.Export();
+        }
+        finally
+        {
+            handle.Free();
+        }
+        return export.GetDataScalarTypeAsString() switch
+        {
+            "unsigned char" => bytes.Select(b => (double)b).ToArray(),
+            "char" or "signed char" => bytes.Select(b => (double)(sbyte)b).ToArray(),
+            "short" => MemoryMarshal.Cast<byte, short>(bytes).ToArray().Select(v => (double)v).ToArray(),
+            "unsigned short" => MemoryMarshal.Cast<byte, ushort>(bytes).ToArray().Select(v => (double)v).ToArray(),
+            "int" => MemoryMarshal.Cast<byte, int>(bytes).ToArray().Select(v => (double)v).ToArray(),
+            "unsigned int" => MemoryMarshal.Cast<byte, uint>(bytes).ToArray().Select(v => (double)v).ToArray(),
+            "long" or "long long" or "vtkIdType" => MemoryMarshal.Cast<byte, long>(bytes).ToArray().Select(v => (double)v).ToArray(),
+            "float" => MemoryMarshal.Cast<byte, float>(bytes).ToArray().Select(v => (double)v).ToArray(),
+            "double" => MemoryMarshal.Cast<byte, double>(bytes).ToArray(),
+            var type => throw new NotSupportedException(type),
+        };
+    }
+}
