@@ -69,3 +69,33 @@ static class Images
         };
     }
 }
+
+/// <summary>What VTK writes to standard error (its error reports) while an action runs.</summary>
+static class NativeErrors
+{
+    [DllImport("libc")] static extern int dup(int fd);
+    [DllImport("libc")] static extern int dup2(int fd, int fd2);
+    [DllImport("libc")] static extern int open(string path, int flags, int mode);
+    [DllImport("libc")] static extern int close(int fd);
+
+    public static string Capture(Action action)
+    {
+        var path = Path.GetTempFileName();
+        var saved = dup(2);
+        var file = open(path, 0x241, 0x1b6);
+        dup2(file, 2);
+        try
+        {
+            action();
+        }
+        finally
+        {
+            dup2(saved, 2);
+            close(file);
+            close(saved);
+        }
+        var text = File.ReadAllText(path);
+        File.Delete(path);
+        return text;
+    }
+}
