@@ -125,6 +125,7 @@
 #include <vtkNew.h>
 #include <vtkObjectFactory.h>
 #include <vtkStreamingDemandDrivenPipeline.h>
+#include <vtkTrivialProducer.h>
 #include <vtkSmartPointer.h>
 #include "vtkImageSpatialFilter.h"
 
@@ -152,6 +153,23 @@ EXPORT vtkObject* vtkObject_NewInstance(vtkObject* o)
   static thread_local vtkSmartPointer<vtkObject> made;
   made.TakeReference(o->NewInstance());
   return made;
+}
+
+// VTK 5's SetInput(num, data) of the filters with several inputs on port 0: the num-th of those
+// inputs, added when it is the next one. (VTK 9's SetInputData(num, data) takes num as a port.)
+template <class C>
+static void SetNthInputData(C* o, int num, vtkDataObject* input)
+{
+  if (num < o->GetNumberOfInputConnections(0))
+  {
+    vtkNew<vtkTrivialProducer> producer;
+    producer->SetOutput(input);
+    o->ReplaceNthInputConnection(num, producer->GetOutputPort());
+  }
+  else
+  {
+    o->AddInputDataObject(0, input);
+  }
 }
 
 // The pipeline, with VTK 5's SetInput(port, data) as VTK 9's SetInputData.
@@ -298,17 +316,17 @@ G0(vtkImageStencilData*, vtkImageAccumulate, GetStencil)
 EXPORT void vtkImageAnisotropicDiffusion2D_SetNumberOfIterations(vtkImageAnisotropicDiffusion2D* o, int num) { o->SetNumberOfIterations(num); }
 EXPORT void vtkImageAnisotropicDiffusion3D_SetNumberOfIterations(vtkImageAnisotropicDiffusion3D* o, int num) { o->SetNumberOfIterations(num); }
 EXPORT void vtkImageAppend_SetInput_1(vtkImageAppend* o, vtkDataObject* input) { o->SetInputData(input); }
-EXPORT void vtkImageAppend_SetInput_2(vtkImageAppend* o, int num, vtkDataObject* input) { o->SetInputData(num, input); }
+EXPORT void vtkImageAppend_SetInput_2(vtkImageAppend* o, int num, vtkDataObject* input) { SetNthInputData(o, num, input); }
 EXPORT vtkDataObject* vtkImageAppend_GetInput_0(vtkImageAppend* o) { return o->GetInput(); }
 EXPORT vtkDataObject* vtkImageAppend_GetInput_1(vtkImageAppend* o, int num) { return o->GetInput(num); }
 G0(int, vtkImageAppend, GetNumberOfInputs)
 EXPORT void vtkImageAppendComponents_SetInput_1(vtkImageAppendComponents* o, vtkDataObject* input) { o->SetInputData(input); }
-EXPORT void vtkImageAppendComponents_SetInput_2(vtkImageAppendComponents* o, int num, vtkDataObject* input) { o->SetInputData(num, input); }
+EXPORT void vtkImageAppendComponents_SetInput_2(vtkImageAppendComponents* o, int num, vtkDataObject* input) { SetNthInputData(o, num, input); }
 EXPORT vtkDataObject* vtkImageAppendComponents_GetInput_0(vtkImageAppendComponents* o) { return o->GetInput(); }
 EXPORT vtkDataObject* vtkImageAppendComponents_GetInput_1(vtkImageAppendComponents* o, int num) { return o->GetInput(num); }
 G0(int, vtkImageAppendComponents, GetNumberOfInputs)
 EXPORT void vtkImageBlend_SetInput_1(vtkImageBlend* o, vtkDataObject* input) { o->SetInputData(input); }
-EXPORT void vtkImageBlend_SetInput_2(vtkImageBlend* o, int num, vtkDataObject* input) { o->SetInputData(num, input); }
+EXPORT void vtkImageBlend_SetInput_2(vtkImageBlend* o, int num, vtkDataObject* input) { SetNthInputData(o, num, input); }
 EXPORT vtkDataObject* vtkImageBlend_GetInput_0(vtkImageBlend* o) { return o->GetInput(); }
 EXPORT vtkDataObject* vtkImageBlend_GetInput_1(vtkImageBlend* o, int num) { return o->GetInput(num); }
 G0(int, vtkImageBlend, GetNumberOfInputs)
@@ -496,32 +514,32 @@ EXPORT void vtkImageMask_SetMaskInput_18(vtkImageMask* o, vtkImageData* in) { o-
 EXPORT void vtkImageMaskBits_SetMasks_20(vtkImageMaskBits* o, unsigned int mask1, unsigned int mask2, unsigned int mask3) { o->SetMasks(mask1, mask2, mask3); }
 EXPORT void vtkImageMaskBits_SetMasks_21(vtkImageMaskBits* o, unsigned int mask1, unsigned int mask2) { o->SetMasks(mask1, mask2); }
 EXPORT void vtkImageMaskBits_SetMask_22(vtkImageMaskBits* o, unsigned int mask) { o->SetMask(mask); }
-V0(vtkImageMaskBits, SetOperationToAnd)
-V0(vtkImageMaskBits, SetOperationToOr)
-V0(vtkImageMaskBits, SetOperationToXor)
-V0(vtkImageMaskBits, SetOperationToNand)
-V0(vtkImageMaskBits, SetOperationToNor)
-V0(vtkImageMathematics, SetOperationToAdd)
-V0(vtkImageMathematics, SetOperationToSubtract)
-V0(vtkImageMathematics, SetOperationToMultiply)
-V0(vtkImageMathematics, SetOperationToDivide)
-V0(vtkImageMathematics, SetOperationToConjugate)
-V0(vtkImageMathematics, SetOperationToComplexMultiply)
-V0(vtkImageMathematics, SetOperationToInvert)
-V0(vtkImageMathematics, SetOperationToSin)
-V0(vtkImageMathematics, SetOperationToCos)
-V0(vtkImageMathematics, SetOperationToExp)
-V0(vtkImageMathematics, SetOperationToLog)
-V0(vtkImageMathematics, SetOperationToAbsoluteValue)
-V0(vtkImageMathematics, SetOperationToSquare)
-V0(vtkImageMathematics, SetOperationToSquareRoot)
-V0(vtkImageMathematics, SetOperationToMin)
-V0(vtkImageMathematics, SetOperationToMax)
-V0(vtkImageMathematics, SetOperationToATAN)
-V0(vtkImageMathematics, SetOperationToATAN2)
-V0(vtkImageMathematics, SetOperationToMultiplyByK)
-V0(vtkImageMathematics, SetOperationToAddConstant)
-V0(vtkImageMathematics, SetOperationToReplaceCByK)
+EXPORT void vtkImageMaskBits_SetOperationToAnd_23(vtkImageMaskBits* o) { o->SetOperationToAnd(); }
+EXPORT void vtkImageMaskBits_SetOperationToOr_24(vtkImageMaskBits* o) { o->SetOperationToOr(); }
+EXPORT void vtkImageMaskBits_SetOperationToXor_25(vtkImageMaskBits* o) { o->SetOperationToXor(); }
+EXPORT void vtkImageMaskBits_SetOperationToNand_26(vtkImageMaskBits* o) { o->SetOperationToNand(); }
+EXPORT void vtkImageMaskBits_SetOperationToNor_27(vtkImageMaskBits* o) { o->SetOperationToNor(); }
+EXPORT void vtkImageMathematics_SetOperationToAdd_20(vtkImageMathematics* o) { o->SetOperationToAdd(); }
+EXPORT void vtkImageMathematics_SetOperationToSubtract_21(vtkImageMathematics* o) { o->SetOperationToSubtract(); }
+EXPORT void vtkImageMathematics_SetOperationToMultiply_22(vtkImageMathematics* o) { o->SetOperationToMultiply(); }
+EXPORT void vtkImageMathematics_SetOperationToDivide_23(vtkImageMathematics* o) { o->SetOperationToDivide(); }
+EXPORT void vtkImageMathematics_SetOperationToConjugate_24(vtkImageMathematics* o) { o->SetOperationToConjugate(); }
+EXPORT void vtkImageMathematics_SetOperationToComplexMultiply_25(vtkImageMathematics* o) { o->SetOperationToComplexMultiply(); }
+EXPORT void vtkImageMathematics_SetOperationToInvert_26(vtkImageMathematics* o) { o->SetOperationToInvert(); }
+EXPORT void vtkImageMathematics_SetOperationToSin_27(vtkImageMathematics* o) { o->SetOperationToSin(); }
+EXPORT void vtkImageMathematics_SetOperationToCos_28(vtkImageMathematics* o) { o->SetOperationToCos(); }
+EXPORT void vtkImageMathematics_SetOperationToExp_29(vtkImageMathematics* o) { o->SetOperationToExp(); }
+EXPORT void vtkImageMathematics_SetOperationToLog_30(vtkImageMathematics* o) { o->SetOperationToLog(); }
+EXPORT void vtkImageMathematics_SetOperationToAbsoluteValue_31(vtkImageMathematics* o) { o->SetOperationToAbsoluteValue(); }
+EXPORT void vtkImageMathematics_SetOperationToSquare_32(vtkImageMathematics* o) { o->SetOperationToSquare(); }
+EXPORT void vtkImageMathematics_SetOperationToSquareRoot_33(vtkImageMathematics* o) { o->SetOperationToSquareRoot(); }
+EXPORT void vtkImageMathematics_SetOperationToMin_34(vtkImageMathematics* o) { o->SetOperationToMin(); }
+EXPORT void vtkImageMathematics_SetOperationToMax_35(vtkImageMathematics* o) { o->SetOperationToMax(); }
+EXPORT void vtkImageMathematics_SetOperationToATAN_36(vtkImageMathematics* o) { o->SetOperationToATAN(); }
+EXPORT void vtkImageMathematics_SetOperationToATAN2_37(vtkImageMathematics* o) { o->SetOperationToATAN2(); }
+EXPORT void vtkImageMathematics_SetOperationToMultiplyByK_38(vtkImageMathematics* o) { o->SetOperationToMultiplyByK(); }
+EXPORT void vtkImageMathematics_SetOperationToAddConstant_39(vtkImageMathematics* o) { o->SetOperationToAddConstant(); }
+EXPORT void vtkImageMathematics_SetOperationToReplaceCByK_40(vtkImageMathematics* o) { o->SetOperationToReplaceCByK(); }
 EXPORT void vtkImageMedian3D_SetKernelSize_15(vtkImageMedian3D* o, int size0, int size1, int size2) { o->SetKernelSize(size0, size1, size2); }
 EXPORT void vtkImageNoiseSource_SetWholeExtent_13(vtkImageNoiseSource* o, int xMinx, int xMax, int yMin, int yMax, int zMin, int zMax) { o->SetWholeExtent(xMinx, xMax, yMin, yMax, zMin, zMax); }
 EXPORT void vtkImageNonMaximumSuppression_SetMagnitudeInput_17(vtkImageNonMaximumSuppression* o, vtkImageData* input) { o->SetMagnitudeInputData(input); }
