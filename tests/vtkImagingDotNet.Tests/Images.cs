@@ -35,6 +35,16 @@ static class Images
         return import;
     }
 
+    /// <summary>One image of several components, joined by vtkImageAppendComponents.</summary>
+    public static vtkImageAppendComponents Components(params Array[] components)
+    {
+        var append = new vtkImageAppendComponents();
+        for (int i = 0; i < components.Length; i++)
+            append.SetInput(i, Images.Import(components[i], components[i].Length - 1).GetOutput());
+        append.Update();
+        return append;
+    }
+
     /// <summary>The image as one double a scalar component, in VTK's x-fastest order.</summary>
     public static double[] Read(vtkImageData image) => Read(image, out _);
 

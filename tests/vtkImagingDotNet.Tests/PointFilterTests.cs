@@ -5,16 +5,6 @@ namespace vtk.Tests;
 // Jobs C1-C22: point and colour filters.
 public class PointFilterTests
 {
-    /// <summary>One image of several components, joined by vtkImageAppendComponents.</summary>
-    static vtkImageAppendComponents Components(params Array[] components)
-    {
-        var append = new vtkImageAppendComponents();
-        for (int i = 0; i < components.Length; i++)
-            append.SetInput(i, Images.Import(components[i], components[i].Length - 1).GetOutput());
-        append.Update();
-        return append;
-    }
-
     static double[] Run(vtkImageAlgorithm filter, params vtkImageAlgorithm[] inputs)
     {
         for (int i = 0; i < inputs.Length; i++)
@@ -72,7 +62,7 @@ public class PointFilterTests
         using var zeros = Images.Import(new double[] { 0, 2, 0 }, 2);
         math.SetOperationToReplaceCByK();
         Assert.Equal(new double[] { 1, 2, 1 }, Run(math, zeros));
-        using var complex = Components(new double[] { 3 }, new double[] { 4 });
+        using var complex = Images.Components(new double[] { 3 }, new double[] { 4 });
         math.SetOperationToConjugate();
         Assert.Equal(new double[] { 3, -4 }, Run(math, complex));
     }
@@ -97,8 +87,8 @@ public class PointFilterTests
         Assert.Equal(new double[] { 2, 6, 4 }, Run(math, a, b));
         math.SetOperationToATAN2();
         Near(new[] { Math.Atan2(1, 2), Math.Atan2(6, 3), Math.Atan2(-2, 4) }, Run(math, a, b));
-        using var c = Components(new double[] { 1 }, new double[] { 2 });
-        using var d = Components(new double[] { 3 }, new double[] { 4 });
+        using var c = Images.Components(new double[] { 1 }, new double[] { 2 });
+        using var d = Images.Components(new double[] { 3 }, new double[] { 4 });
         math.SetOperationToComplexMultiply();
         Assert.Equal(new double[] { -5, 10 }, Run(math, c, d));
     }
@@ -140,7 +130,7 @@ public class PointFilterTests
         Assert.Equal(new double[] { 0xC3, 0xF3, 0xCF, 0xEB }, Run(bits, import));
         bits.SetOperationToNor();
         Assert.Equal(new double[] { 0x00, 0xC0, 0x03, 0x82 }, Run(bits, import));
-        using var pair = Components(new byte[] { 0xFF }, new byte[] { 0xFF }, new byte[] { 0xFF });
+        using var pair = Images.Components(new byte[] { 0xFF }, new byte[] { 0xFF }, new byte[] { 0xFF });
         bits.SetOperationToAnd();
         bits.SetMasks(0x01, 0x02);
         Assert.Equal(new double[] { 0x01, 0x02, 0xFF }, Run(bits, pair));
@@ -169,12 +159,12 @@ public class PointFilterTests
     [Fact]
     public void VectorFilters()
     {
-        using var vector = Components(new double[] { 3, 0 }, new double[] { 4, -2 });
+        using var vector = Images.Components(new double[] { 3, 0 }, new double[] { 4, -2 });
         Near(new[] { 0.6, 0.8, 0, -1 }, Run(new vtkImageNormalize(), vector));
         Near(new[] { 5.0, 2 }, Run(new vtkImageMagnitude(), vector));
         Near(new[] { 25.0, 4 }, Run(new vtkImageDotProduct(), vector, vector));
         Near(new[] { Math.Atan2(4, 3) / (2 * Math.PI) * 255, 5, 0.75 * 255, 2 }, Run(new vtkImageEuclideanToPolar(), vector));
-        using var rgb = Components(new double[] { 100 }, new double[] { 200 }, new double[] { 50 });
+        using var rgb = Images.Components(new double[] { 100 }, new double[] { 200 }, new double[] { 50 });
         Near(new[] { 0.3 * 100 + 0.59 * 200 + 0.11 * 50 }, Run(new vtkImageLuminance(), rgb));
         using var values = Images.Import(new double[] { 0, 9, -99 }, 2);
         Near(new[] { 0, 10 * Math.Log(10), -10 * Math.Log(100) }, Run(new vtkImageLogarithmicScale(), values));
@@ -183,7 +173,7 @@ public class PointFilterTests
     [Fact]
     public void ExtractAndAppendComponents()
     {
-        using var rgb = Components(new byte[] { 1, 4 }, new byte[] { 2, 5 }, new byte[] { 3, 6 });
+        using var rgb = Images.Components(new byte[] { 1, 4 }, new byte[] { 2, 5 }, new byte[] { 3, 6 });
         Assert.Equal(3, rgb.GetNumberOfInputs());
         using var second = rgb.GetInput(1);
         Assert.Equal(2, Images.Read(new vtkImageData(second.GetNativePointer(), false))[0]);
@@ -221,7 +211,7 @@ public class PointFilterTests
     [Fact]
     public void ColourSpacesThereAndBack()
     {
-        using var rgb = Components(new byte[] { 255, 128 }, new byte[] { 0, 128 }, new byte[] { 0, 128 });
+        using var rgb = Images.Components(new byte[] { 255, 128 }, new byte[] { 0, 128 }, new byte[] { 0, 128 });
         using var hsv = new vtkImageRGBToHSV();
         Assert.Equal(new double[] { 0, 255, 255, 0, 0, 128 }, Run(hsv, rgb));
         using var backFromHsv = new vtkImageHSVToRGB();
@@ -235,7 +225,7 @@ public class PointFilterTests
     [Fact]
     public void QuantizeGivesEqualColoursOneIndex()
     {
-        using var rgb = Components(new byte[] { 255, 0, 255, 0 }, new byte[] { 0, 0, 0, 255 }, new byte[] { 0, 255, 0, 0 });
+        using var rgb = Images.Components(new byte[] { 255, 0, 255, 0 }, new byte[] { 0, 0, 0, 255 }, new byte[] { 0, 255, 0, 0 });
         var index = Run(new vtkImageQuantizeRGBToIndex(), rgb);
         Assert.Equal(4, index.Length);
         Assert.Equal(index[0], index[2]);
