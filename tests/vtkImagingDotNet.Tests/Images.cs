@@ -72,7 +72,7 @@ static class Images
             "unsigned short" => MemoryMarshal.Cast<byte, ushort>(bytes).ToArray().Select(v => (double)v).ToArray(),
             "int" => MemoryMarshal.Cast<byte, int>(bytes).ToArray().Select(v => (double)v).ToArray(),
             "unsigned int" => MemoryMarshal.Cast<byte, uint>(bytes).ToArray().Select(v => (double)v).ToArray(),
-            "long" or "long long" or "vtkIdType" => MemoryMarshal.Cast<byte, long>(bytes).ToArray().Select(v => (double)v).ToArray(),
+            "long" or "long long" or "idtype" => MemoryMarshal.Cast<byte, long>(bytes).ToArray().Select(v => (double)v).ToArray(),
             "float" => MemoryMarshal.Cast<byte, float>(bytes).ToArray().Select(v => (double)v).ToArray(),
             "double" => MemoryMarshal.Cast<byte, double>(bytes).ToArray(),
             var type => throw new NotSupportedException(type),
