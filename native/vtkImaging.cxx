@@ -1,5 +1,7 @@
 // libvtkImaging: the C export layer that the managed wrappers call through DllImport. One
 // extern "C" function a native operation, each calling the VTK 9.1 method of that name.
+#include <cstring>
+
 #include <vtkAbstractTransform.h>
 #include <vtkAlgorithm.h>
 #include <vtkBooleanTexture.h>
@@ -102,6 +104,7 @@
 #include <vtkImageSobel3D.h>
 #include <vtkImageSpatialAlgorithm.h>
 #include <vtkImageStencil.h>
+#include <vtkImageStencilAlgorithm.h>
 #include <vtkImageStencilData.h>
 #include <vtkImageStencilSource.h>
 #include <vtkImageThreshold.h>
@@ -143,7 +146,13 @@
 
 // Object services.
 EXPORT const char* vtkObjectBase_GetClassName(vtkObjectBase* o) { return o->GetClassName(); }
-EXPORT int vtkObjectBase_IsA(vtkObjectBase* o, const char* name) { return o->IsA(name); }
+// The checked cast of the wrappers. VTK 5's vtkImageStencilSource was the base of every stencil
+// filter; VTK 9.1 keeps its members (SetOutput, GetOutput) on vtkImageStencilAlgorithm, the base of
+// both vtkImageStencilSource and vtkImageToImageStencil.
+EXPORT int vtkObjectBase_IsA(vtkObjectBase* o, const char* name)
+{
+  return o->IsA(strcmp(name, "vtkImageStencilSource") ? name : "vtkImageStencilAlgorithm");
+}
 EXPORT void vtkObjectBase_Register(vtkObjectBase* o) { o->Register(nullptr); }
 EXPORT void vtkObjectBase_UnRegister(vtkObjectBase* o) { o->UnRegister(nullptr); }
 // The new instance is handed out like any other pointer: the wrapper takes its own reference, and
@@ -174,7 +183,12 @@ static void SetNthInputData(C* o, int num, vtkDataObject* input)
 
 // The pipeline, with VTK 5's SetInput(port, data) as VTK 9's SetInputData.
 EXPORT void vtkAlgorithm_Update(vtkAlgorithm* o) { o->Update(); }
-EXPORT void vtkImageAlgorithm_SetInputData(vtkImageAlgorithm* o, int port, vtkDataObject* d) { o->SetInputData(port, d); }
+// VTK 5's vtkImageStencil took its stencil on port 1 and a background image on port 2; VTK 9.1
+// has them the other way round.
+EXPORT void vtkImageAlgorithm_SetInputData(vtkImageAlgorithm* o, int port, vtkDataObject* d)
+{
+  o->SetInputData(port > 0 && vtkImageStencil::SafeDownCast(o) ? 3 - port : port, d);
+}
 EXPORT vtkImageData* vtkImageAlgorithm_GetOutput(vtkImageAlgorithm* o) { return o->GetOutput(); }
 EXPORT vtkInformation* vtkInformation_New() { return vtkInformation::New(); }
 
@@ -613,8 +627,8 @@ EXPORT void vtkImageStencilData_InternalImageStencilDataCopy(vtkImageStencilData
 EXPORT void vtkImageStencilData_InsertNextExtent(vtkImageStencilData* o, int r1, int r2, int yIdx, int zIdx) { o->InsertNextExtent(r1, r2, yIdx, zIdx); }
 EXPORT void vtkImageStencilData_SetExtent(vtkImageStencilData* o, int x1, int x2, int y1, int y2, int z1, int z2) { o->SetExtent(x1, x2, y1, y2, z1, z2); }
 V0(vtkImageStencilData, AllocateExtents)
-EXPORT void vtkImageStencilSource_SetOutput(vtkImageStencilSource* o, vtkImageStencilData* output) { o->SetOutput(output); }
-G0(vtkImageStencilData*, vtkImageStencilSource, GetOutput)
+EXPORT void vtkImageStencilSource_SetOutput(vtkImageStencilAlgorithm* o, vtkImageStencilData* output) { o->SetOutput(output); }
+EXPORT vtkImageStencilData* vtkImageStencilSource_GetOutput(vtkImageStencilAlgorithm* o) { return o->GetOutput(); }
 EXPORT void vtkImageThreshold_ThresholdByUpper(vtkImageThreshold* o, double thresh) { o->ThresholdByUpper(thresh); }
 EXPORT void vtkImageThreshold_ThresholdByLower(vtkImageThreshold* o, double thresh) { o->ThresholdByLower(thresh); }
 EXPORT void vtkImageThreshold_ThresholdBetween(vtkImageThreshold* o, double lower, double upper) { o->ThresholdBetween(lower, upper); }

@@ -53,6 +53,14 @@ static class Images
         export = new vtkImageExport();
         export.SetInput(image);
         export.Update();
+        if (export.GetDataScalarTypeAsString() == "bit")
+        {
+            // VTK sizes bit data as 0 bytes for Export: the bits are read in place, eight a byte.
+            var count = export.GetDataDimensions().Aggregate((a, b) => a * b);
+            var bits = new byte[(count + 7) / 8];
+            Marshal.Copy(export.GetPointerToData(), bits, 0, bits.Length);
+            return Enumerable.Range(0, count).Select(i => (double)((bits[i / 8] >> (7 - i % 8)) & 1)).ToArray();
+        }
         var bytes = new byte[export.GetDataMemorySize()];
         var handle = GCHandle.Alloc(bytes, GCHandleType.Pinned);
         try
