@@ -193,13 +193,11 @@ EXPORT vtkImageData* vtkImageAlgorithm_GetOutput(vtkImageAlgorithm* o) { return 
 EXPORT vtkInformation* vtkInformation_New() { return vtkInformation::New(); }
 
 CAST(vtkAbstractTransform)
-CAST(vtkAlgorithm)
 CAST(vtkDataArray)
 CAST(vtkDataObject)
 CAST(vtkDataSet)
 CAST(vtkExtentTranslator)
 CAST(vtkFloatArray)
-CAST(vtkImageAlgorithm)
 CAST(vtkImageData)
 CAST(vtkImplicitFunction)
 CAST(vtkInformation)
@@ -260,7 +258,7 @@ CLASS(vtkImageIdealLowPass)
 CLASS(vtkImageImport)
 CLASS(vtkImageImportExecutive)
 CLASS(vtkImageIslandRemoval2D)
-ABSTRACT(vtkImageIterateFilter)
+CAST(vtkImageIterateFilter) // abstract: its wrapper is made through a subclass
 CLASS(vtkImageLaplacian)
 CLASS(vtkImageLogarithmicScale)
 CLASS(vtkImageLogic)

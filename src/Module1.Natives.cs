@@ -5,43 +5,123 @@ using System.Runtime.InteropServices;
 /// The native export layer (libvtkImaging, built from native/) as Module1 declares it. Each name,
 /// short or long, points through EntryPoint at the one export of its native operation.
 /// </summary>
-internal partial class Module1 {
+internal partial class Module1
+{
+  /// <summary>
+  /// The checked cast of the wrappers that name their native type: the native object must be a T
+  /// (IsA on the type's name), else the same exception as Module1's converters (hl … me) throw.
+  /// </summary>
+  internal static unsafe T* vtkSDCast<T>(IntPtr instance) where T : unmanaged
+  {
+    if (instance == IntPtr.Zero || vtkObjectBase_IsA((vtkObjectBase*)instance, typeof(T).Name) == 0)
+    {
+      throw new ApplicationException("Could not downcast pointer to native class.");
+    }
 
-/// <summary>
-/// The checked cast of the wrappers that name their native type: the native object must be a T
-/// (IsA on the type's name), else the same exception as every converter above.
-/// </summary>
-internal static unsafe T* vtkSDCast<T>(IntPtr instance) where T : unmanaged {
-  if (instance == IntPtr.Zero || vtkObjectBase_IsA((vtkObjectBase*)instance, typeof(T).Name) == 0) {
-    throw new ApplicationException("Could not downcast pointer to native class.");
+    return (T*)instance;
   }
-  return (T*)instance;
-}
 
-internal static IntPtr vtkImageSpatialFilterToVtkObjectBase(IntPtr instance) => instance;
-internal static IntPtr vtkObjectBaseToVtkSurfaceReconstructionFilter(IntPtr instance) => instance;
-internal static IntPtr vtkObjectBaseToVtkTriangularTexture(IntPtr instance) => instance;
-internal static IntPtr vtkObjectBaseToVtkVoxelModeller(IntPtr instance) => instance;
-internal static IntPtr vtkSurfaceReconstructionFilterToVtkObjectBase(IntPtr instance) => instance;
-internal static IntPtr vtkTriangularTextureToVtkObjectBase(IntPtr instance) => instance;
-internal static IntPtr vtkVoxelModellerToVtkObjectBase(IntPtr instance) => instance;
+  // The casts between a class and vtkObjectBase: single inheritance keeps the address.
+  internal static IntPtr vtkImageSpatialFilterToVtkObjectBase(IntPtr instance) => instance;
+  internal static IntPtr vtkObjectBaseToVtkSurfaceReconstructionFilter(IntPtr instance) => instance;
+  internal static IntPtr vtkObjectBaseToVtkTriangularTexture(IntPtr instance) => instance;
+  internal static IntPtr vtkObjectBaseToVtkVoxelModeller(IntPtr instance) => instance;
+  internal static IntPtr vtkSurfaceReconstructionFilterToVtkObjectBase(IntPtr instance) => instance;
+  internal static IntPtr vtkTriangularTextureToVtkObjectBase(IntPtr instance) => instance;
+  internal static IntPtr vtkVoxelModellerToVtkObjectBase(IntPtr instance) => instance;
 
-internal struct vtkImageSpatialFilter_GetClassName_30_ArgTypes { internal IntPtr native; public static explicit operator vtkImageSpatialFilter_GetClassName_30_ArgTypes(IntPtr p) => new vtkImageSpatialFilter_GetClassName_30_ArgTypes { native = p }; }
-internal struct vtkImageSpatialFilter_GetKernelMiddle_30_ArgTypes { internal IntPtr native; public static explicit operator vtkImageSpatialFilter_GetKernelMiddle_30_ArgTypes(IntPtr p) => new vtkImageSpatialFilter_GetKernelMiddle_30_ArgTypes { native = p }; }
-internal struct vtkImageSpatialFilter_GetKernelSize_30_ArgTypes { internal IntPtr native; public static explicit operator vtkImageSpatialFilter_GetKernelSize_30_ArgTypes(IntPtr p) => new vtkImageSpatialFilter_GetKernelSize_30_ArgTypes { native = p }; }
-internal struct vtkImageSpatialFilter_NewInstance_30_ArgTypes { internal IntPtr native; public static explicit operator vtkImageSpatialFilter_NewInstance_30_ArgTypes(IntPtr p) => new vtkImageSpatialFilter_NewInstance_30_ArgTypes { native = p }; }
-internal struct vtkSurfaceReconstructionFilter_GetClassName_19_ArgTypes { internal IntPtr native; public static explicit operator vtkSurfaceReconstructionFilter_GetClassName_19_ArgTypes(IntPtr p) => new vtkSurfaceReconstructionFilter_GetClassName_19_ArgTypes { native = p }; }
-internal struct vtkSurfaceReconstructionFilter_NewInstance_19_ArgTypes { internal IntPtr native; public static explicit operator vtkSurfaceReconstructionFilter_NewInstance_19_ArgTypes(IntPtr p) => new vtkSurfaceReconstructionFilter_NewInstance_19_ArgTypes { native = p }; }
-internal struct vtkSurfaceReconstructionFilter_SafeDownCast_19_ArgTypes { internal IntPtr native; public static explicit operator vtkSurfaceReconstructionFilter_SafeDownCast_19_ArgTypes(IntPtr p) => new vtkSurfaceReconstructionFilter_SafeDownCast_19_ArgTypes { native = p }; }
-internal struct vtkTriangularTexture_GetClassName_20_ArgTypes { internal IntPtr native; public static explicit operator vtkTriangularTexture_GetClassName_20_ArgTypes(IntPtr p) => new vtkTriangularTexture_GetClassName_20_ArgTypes { native = p }; }
-internal struct vtkTriangularTexture_NewInstance_20_ArgTypes { internal IntPtr native; public static explicit operator vtkTriangularTexture_NewInstance_20_ArgTypes(IntPtr p) => new vtkTriangularTexture_NewInstance_20_ArgTypes { native = p }; }
-internal struct vtkTriangularTexture_SafeDownCast_20_ArgTypes { internal IntPtr native; public static explicit operator vtkTriangularTexture_SafeDownCast_20_ArgTypes(IntPtr p) => new vtkTriangularTexture_SafeDownCast_20_ArgTypes { native = p }; }
-internal struct vtkVoxelModeller_GetClassName_22_ArgTypes { internal IntPtr native; public static explicit operator vtkVoxelModeller_GetClassName_22_ArgTypes(IntPtr p) => new vtkVoxelModeller_GetClassName_22_ArgTypes { native = p }; }
-internal struct vtkVoxelModeller_NewInstance_22_ArgTypes { internal IntPtr native; public static explicit operator vtkVoxelModeller_NewInstance_22_ArgTypes(IntPtr p) => new vtkVoxelModeller_NewInstance_22_ArgTypes { native = p }; }
-internal struct vtkVoxelModeller_SafeDownCast_22_ArgTypes { internal IntPtr native; public static explicit operator vtkVoxelModeller_SafeDownCast_22_ArgTypes(IntPtr p) => new vtkVoxelModeller_SafeDownCast_22_ArgTypes { native = p }; }
-internal struct vtkVoxelModeller_SetModelBounds_22_ArgTypes { internal IntPtr native; public static explicit operator vtkVoxelModeller_SetModelBounds_22_ArgTypes(IntPtr p) => new vtkVoxelModeller_SetModelBounds_22_ArgTypes { native = p }; }
-internal struct vtkVoxelModeller_SetSampleDimensions_22_ArgTypes { internal IntPtr native; public static explicit operator vtkVoxelModeller_SetSampleDimensions_22_ArgTypes(IntPtr p) => new vtkVoxelModeller_SetSampleDimensions_22_ArgTypes { native = p }; }
+  // The native pointer, as the _ArgTypes wrappers pass it by value to their extern.
+  internal struct vtkImageSpatialFilter_GetClassName_30_ArgTypes
+  {
+    internal IntPtr native;
+    public static explicit operator vtkImageSpatialFilter_GetClassName_30_ArgTypes(IntPtr p) => new() { native = p };
+  }
 
+  internal struct vtkImageSpatialFilter_GetKernelMiddle_30_ArgTypes
+  {
+    internal IntPtr native;
+    public static explicit operator vtkImageSpatialFilter_GetKernelMiddle_30_ArgTypes(IntPtr p) => new() { native = p };
+  }
+
+  internal struct vtkImageSpatialFilter_GetKernelSize_30_ArgTypes
+  {
+    internal IntPtr native;
+    public static explicit operator vtkImageSpatialFilter_GetKernelSize_30_ArgTypes(IntPtr p) => new() { native = p };
+  }
+
+  internal struct vtkImageSpatialFilter_NewInstance_30_ArgTypes
+  {
+    internal IntPtr native;
+    public static explicit operator vtkImageSpatialFilter_NewInstance_30_ArgTypes(IntPtr p) => new() { native = p };
+  }
+
+  internal struct vtkSurfaceReconstructionFilter_GetClassName_19_ArgTypes
+  {
+    internal IntPtr native;
+    public static explicit operator vtkSurfaceReconstructionFilter_GetClassName_19_ArgTypes(IntPtr p) => new() { native = p };
+  }
+
+  internal struct vtkSurfaceReconstructionFilter_NewInstance_19_ArgTypes
+  {
+    internal IntPtr native;
+    public static explicit operator vtkSurfaceReconstructionFilter_NewInstance_19_ArgTypes(IntPtr p) => new() { native = p };
+  }
+
+  internal struct vtkSurfaceReconstructionFilter_SafeDownCast_19_ArgTypes
+  {
+    internal IntPtr native;
+    public static explicit operator vtkSurfaceReconstructionFilter_SafeDownCast_19_ArgTypes(IntPtr p) => new() { native = p };
+  }
+
+  internal struct vtkTriangularTexture_GetClassName_20_ArgTypes
+  {
+    internal IntPtr native;
+    public static explicit operator vtkTriangularTexture_GetClassName_20_ArgTypes(IntPtr p) => new() { native = p };
+  }
+
+  internal struct vtkTriangularTexture_NewInstance_20_ArgTypes
+  {
+    internal IntPtr native;
+    public static explicit operator vtkTriangularTexture_NewInstance_20_ArgTypes(IntPtr p) => new() { native = p };
+  }
+
+  internal struct vtkTriangularTexture_SafeDownCast_20_ArgTypes
+  {
+    internal IntPtr native;
+    public static explicit operator vtkTriangularTexture_SafeDownCast_20_ArgTypes(IntPtr p) => new() { native = p };
+  }
+
+  internal struct vtkVoxelModeller_GetClassName_22_ArgTypes
+  {
+    internal IntPtr native;
+    public static explicit operator vtkVoxelModeller_GetClassName_22_ArgTypes(IntPtr p) => new() { native = p };
+  }
+
+  internal struct vtkVoxelModeller_NewInstance_22_ArgTypes
+  {
+    internal IntPtr native;
+    public static explicit operator vtkVoxelModeller_NewInstance_22_ArgTypes(IntPtr p) => new() { native = p };
+  }
+
+  internal struct vtkVoxelModeller_SafeDownCast_22_ArgTypes
+  {
+    internal IntPtr native;
+    public static explicit operator vtkVoxelModeller_SafeDownCast_22_ArgTypes(IntPtr p) => new() { native = p };
+  }
+
+  internal struct vtkVoxelModeller_SetModelBounds_22_ArgTypes
+  {
+    internal IntPtr native;
+    public static explicit operator vtkVoxelModeller_SetModelBounds_22_ArgTypes(IntPtr p) => new() { native = p };
+  }
+
+  internal struct vtkVoxelModeller_SetSampleDimensions_22_ArgTypes
+  {
+    internal IntPtr native;
+    public static explicit operator vtkVoxelModeller_SetSampleDimensions_22_ArgTypes(IntPtr p) => new() { native = p };
+  }
+
+  // The base classes' natives.
   [DllImport("vtkImaging", CallingConvention = CallingConvention.Cdecl)]
   internal static extern unsafe int vtkObjectBase_IsA(vtkObjectBase* obj, string name);
 
@@ -63,6 +143,7 @@ internal struct vtkVoxelModeller_SetSampleDimensions_22_ArgTypes { internal IntP
   [DllImport("vtkImaging", CallingConvention = CallingConvention.Cdecl)]
   internal static extern unsafe vtkInformation* vtkInformation_New();
 
+  // The wrappers' natives, by the names they call.
   [DllImport("vtkImaging", CallingConvention = CallingConvention.Cdecl)]
   internal static extern unsafe void vtkImageImport_SetWholeExtent(vtkImageImport* obj, int minX, int maxX, int minY, int maxY, int minZ, int maxZ);
 
