@@ -1,17 +1,11 @@
 using Xunit;
+using static vtk.Tests.Images;
 
 namespace vtk.Tests;
 
 // Jobs G1-G8: the frequency domain.
 public class FrequencyTests
 {
-    static double[] Run(vtkImageAlgorithm filter, vtkImageAlgorithm input)
-    {
-        filter.SetInput(input.GetOutput());
-        filter.Update();
-        return Images.Read(filter.GetOutput());
-    }
-
     static double[] Real(double[] complex) => complex.Where((_, i) => i % 2 == 0).ToArray();
 
     [Fact]

@@ -1,4 +1,5 @@
 using Xunit;
+using static vtk.Tests.Images;
 
 namespace vtk.Tests;
 
@@ -7,15 +8,6 @@ public class GeometryTests
 {
     // in(x, y) = 1 + x + 3y on a 3 x 2 image.
     static readonly double[] Six = { 1, 2, 3, 4, 5, 6 };
-
-    static double[] Run(vtkImageAlgorithm filter, vtkImageAlgorithm input, out vtkImageExport export)
-    {
-        filter.SetInput(input.GetOutput());
-        filter.Update();
-        return Images.Read(filter.GetOutput(), out export);
-    }
-
-    static double[] Run(vtkImageAlgorithm filter, vtkImageAlgorithm input) => Run(filter, input, out _);
 
     [Fact]
     public void ClipSetsTheOutputWholeExtent()
@@ -44,7 +36,7 @@ public class GeometryTests
         using var pad = new vtkImagePadFilter(constant.GetNativePointer(), false);
         pad.SetOutputWholeExtent(-1, 3, 0, 1, 0, 0);
         Assert.Equal(new[] { -1, 3, 0, 1, 0, 0 }, pad.GetOutputWholeExtent());
-        Assert.Equal(new double[] { 0, 1, 2, 3, 0, 0, 4, 5, 6, 0 }, Run(constant, import, out var export));
+        Assert.Equal(new double[] { 0, 1, 2, 3, 0, 0, 4, 5, 6, 0 }, Run(constant, out var export, import));
         Assert.Equal(new[] { -1, 3, 0, 1, 0, 0 }, export.GetDataExtent());
         using var mirror = new vtkImageMirrorPad();
         new vtkImagePadFilter(mirror.GetNativePointer(), false).SetOutputWholeExtent(-2, 4, 0, 1, 0, 0);
@@ -67,7 +59,7 @@ public class GeometryTests
         Assert.Equal(new double[] { 4, 5, 6, 1, 2, 3 }, Run(flip, import));
         using var permute = new vtkImagePermute();
         permute.SetFilteredAxes(1, 0, 2);
-        Assert.Equal(new double[] { 1, 4, 2, 5, 3, 6 }, Run(permute, import, out var export));
+        Assert.Equal(new double[] { 1, 4, 2, 5, 3, 6 }, Run(permute, out var export, import));
         Assert.Equal(new[] { 0, 1, 0, 2, 0, 0 }, export.GetDataExtent());
     }
 
@@ -84,7 +76,7 @@ public class GeometryTests
         reslice.SetOutputSpacingToDefault();
         reslice.SetOutputOriginToDefault();
         reslice.SetOutputExtentToDefault();
-        Assert.Equal(new double[] { 3, 6, 2, 5, 1, 4 }, Run(reslice, import, out var export));
+        Assert.Equal(new double[] { 3, 6, 2, 5, 1, 4 }, Run(reslice, out var export, import));
         Assert.Equal(new[] { 0, 1, 0, 2, 0, 0 }, export.GetDataExtent());
         Assert.Equal(new[] { 0.0, -2, 0 }, export.GetDataOrigin());
 
@@ -128,10 +120,10 @@ public class GeometryTests
         resample.SetAxisMagnificationFactor(0, 2);
         using var information = new vtkInformation();
         Assert.Equal(2, resample.GetAxisMagnificationFactor(0, information));
-        Assert.Equal(new[] { 1, 1.5, 2, 2.5, 3, 4, 4.5, 5, 5.5, 6 }, Run(resample, import, out var export));
+        Assert.Equal(new[] { 1, 1.5, 2, 2.5, 3, 4, 4.5, 5, 5.5, 6 }, Run(resample, out var export, import));
         Assert.Equal(new[] { 0.5, 1, 1 }, export.GetDataSpacing());
         resample.SetAxisOutputSpacing(1, 0.5);
-        Assert.Equal(new[] { 1, 1.5, 2, 2.5, 3, 2.5, 3, 3.5, 4, 4.5, 4, 4.5, 5, 5.5, 6 }, Run(resample, import, out export));
+        Assert.Equal(new[] { 1, 1.5, 2, 2.5, 3, 2.5, 3, 3.5, 4, 4.5, 4, 4.5, 5, 5.5, 6 }, Run(resample, out export, import));
         Assert.Equal(new[] { 0.5, 0.5, 1 }, export.GetDataSpacing());
     }
 

@@ -45,6 +45,17 @@ static class Images
         return append;
     }
 
+    /// <summary>Runs a filter on the outputs of the inputs given (input i on port i), reads its output.</summary>
+    public static double[] Run(vtkImageAlgorithm filter, params vtkImageAlgorithm[] inputs) => Run(filter, out _, inputs);
+
+    public static double[] Run(vtkImageAlgorithm filter, out vtkImageExport export, params vtkImageAlgorithm[] inputs)
+    {
+        for (int i = 0; i < inputs.Length; i++)
+            filter.SetInput(i, inputs[i].GetOutput());
+        filter.Update();
+        return Read(filter.GetOutput(), out export);
+    }
+
     /// <summary>The image as one double a scalar component, in VTK's x-fastest order.</summary>
     public static double[] Read(vtkImageData image) => Read(image, out _);
 

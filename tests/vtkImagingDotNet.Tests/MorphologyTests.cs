@@ -1,4 +1,5 @@
 using Xunit;
+using static vtk.Tests.Images;
 
 namespace vtk.Tests;
 
@@ -6,14 +7,6 @@ namespace vtk.Tests;
 public class MorphologyTests
 {
     static readonly byte[] Spot = { 0, 0, 0, 0, 255, 0, 0, 0, 0 };
-
-    static double[] Run(vtkImageAlgorithm filter, params vtkImageAlgorithm[] inputs)
-    {
-        for (int i = 0; i < inputs.Length; i++)
-            filter.SetInput(i, inputs[i].GetOutput());
-        filter.Update();
-        return Images.Read(filter.GetOutput());
-    }
 
     [Fact]
     public void MedianRangeAndVarianceOfANeighbourhood()

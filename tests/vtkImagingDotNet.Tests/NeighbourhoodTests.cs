@@ -1,4 +1,5 @@
 using Xunit;
+using static vtk.Tests.Images;
 
 namespace vtk.Tests;
 
@@ -7,14 +8,6 @@ public class NeighbourhoodTests
 {
     // v = x * x on a 5 x 5 image: d/dx = 2x, d2/dx2 = 2, nothing along y.
     static readonly double[] Parabola = Enumerable.Range(0, 25).Select(i => (double)(i % 5 * (i % 5))).ToArray();
-
-    static double[] Run(vtkImageAlgorithm filter, params vtkImageAlgorithm[] inputs)
-    {
-        for (int i = 0; i < inputs.Length; i++)
-            filter.SetInput(i, inputs[i].GetOutput());
-        filter.Update();
-        return Images.Read(filter.GetOutput());
-    }
 
     /// <summary>Component c of the voxels x = 1..3 of row y = 2 of a 5 x 5 image.</summary>
     static double[] Inner(double[] v, int components = 1, int c = 0) =>

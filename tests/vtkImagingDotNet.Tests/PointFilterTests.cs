@@ -1,18 +1,11 @@
 using Xunit;
+using static vtk.Tests.Images;
 
 namespace vtk.Tests;
 
 // Jobs C1-C22: point and colour filters.
 public class PointFilterTests
 {
-    static double[] Run(vtkImageAlgorithm filter, params vtkImageAlgorithm[] inputs)
-    {
-        for (int i = 0; i < inputs.Length; i++)
-            filter.SetInput(i, inputs[i].GetOutput());
-        filter.Update();
-        return Images.Read(filter.GetOutput());
-    }
-
     static void Near(IEnumerable<double> expected, double[] actual)
     {
         Assert.Equal(expected.Count(), actual.Length);

@@ -1,4 +1,5 @@
 using Xunit;
+using static vtk.Tests.Images;
 
 namespace vtk.Tests;
 
@@ -6,13 +7,6 @@ namespace vtk.Tests;
 // image input for the extent of the output, so the input covers the output's extent.
 public class StencilAndPointTests
 {
-    static double[] Run(vtkImageAlgorithm filter, vtkImageAlgorithm input, out vtkImageExport export)
-    {
-        filter.SetInput(input.GetOutput());
-        filter.Update();
-        return Images.Read(filter.GetOutput(), out export);
-    }
-
     [Fact]
     public void HandBuiltStencilAndItsCopyMaskAnImage()
     {
@@ -80,7 +74,7 @@ public class StencilAndPointTests
         accumulate.SetComponentExtent(0, 9, 0, 0, 0, 0);
         accumulate.SetStencil(function.GetOutput());
         double[] histogram = null;
-        var errors = NativeErrors.Capture(() => histogram = Run(accumulate, image, out _));
+        var errors = NativeErrors.Capture(() => histogram = Run(accumulate, image));
         Assert.Contains("does not contain the requested extent", errors);
         Assert.All(histogram, count => Assert.Equal(0, count));
     }
@@ -92,7 +86,7 @@ public class StencilAndPointTests
         using var splatter = new vtkGaussianSplatter();
         splatter.SetSampleDimensions(3, 3, 3);
         Assert.Equal("Maximum", splatter.GetAccumulationModeAsString());
-        var v = Run(splatter, points, out var export);
+        var v = Run(splatter, out var export, points);
         Assert.Equal(1, v[13]);
         Assert.Equal(1, v.Count(x => x > 0));
         // Bounds 0..2 padded by Radius 0.1 times the length 2, sampled at 3 points an axis.
@@ -100,7 +94,7 @@ public class StencilAndPointTests
         Assert.Equal(new[] { 1.2, 1.2, 1.2 }, export.GetDataSpacing().Select(x => Math.Round(x, 9)));
         splatter.SetAccumulationModeToSum();
         Assert.Equal("Sum", splatter.GetAccumulationModeAsString());
-        Assert.Equal(1, Run(splatter, points, out _)[13]);
+        Assert.Equal(1, Run(splatter, points)[13]);
         splatter.SetAccumulationModeToMin();
         Assert.Equal("Minimum", splatter.GetAccumulationModeAsString());
         splatter.SetAccumulationModeToMax();
@@ -121,7 +115,7 @@ public class StencilAndPointTests
         using var points = Images.Import(Enumerable.Range(0, 27).Select(i => (double)i).ToArray(), 2, 2, 2);
         using var shepard = new vtkShepardMethod();
         shepard.SetSampleDimensions(3, 3, 3);
-        var v = Run(shepard, points, out _);
+        var v = Run(shepard, points);
         Assert.Equal(27, v.Length);
         Assert.Equal(13, v[13], 5);
         Assert.All(v, x => Assert.InRange(x, 0, 26));
@@ -131,7 +125,7 @@ public class StencilAndPointTests
     public void SurfaceReconstructionIsASignedDistance()
     {
         using var slab = Images.Import(new double[50], 4, 4, 1);
-        var v = Run(new vtkSurfaceReconstructionFilter(), slab, out var export);
+        var v = Run(new vtkSurfaceReconstructionFilter(), out var export, slab);
         var (dims, spacing, origin) = (export.GetDataDimensions(), export.GetDataSpacing()[2], export.GetDataOrigin()[2]);
         double Centre(int z) => v[(z * dims[1] + dims[1] / 2) * dims[0] + dims[0] / 2];
         int onPoints = (int)Math.Round(-origin / spacing);
@@ -148,7 +142,7 @@ public class StencilAndPointTests
         modeller.SetSampleDimensions(4, 2, 2);
         modeller.SetModelBounds(0, 7, 0, 1, 0, 1);
         // Samples at x = 0, 7/3, 14/3 and 7: the input's cells reach x = 3.
-        var v = Run(modeller, box, out var export);
+        var v = Run(modeller, out var export, box);
         Assert.Equal("bit", export.GetDataScalarTypeAsString());
         Assert.Equal(new double[] { 1, 1, 0, 0, 1, 1, 0, 0, 1, 1, 0, 0, 1, 1, 0, 0 }, v);
     }
