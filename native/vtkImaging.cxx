@@ -1,5 +1,6 @@
 // libvtkImaging: the C export layer that the managed wrappers call through DllImport. One
-// extern "C" function a native operation, each calling the VTK 9.1 method of that name.
+// extern "C" function a native operation, each calling the VTK 9.1 method of that name, or, for a
+// VTK 5 name, the VTK 9.1 method that took its place.
 #include <cstring>
 
 #include <vtkAbstractTransform.h>
