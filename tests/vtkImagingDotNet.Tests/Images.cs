@@ -1,5 +1,8 @@
 using System.Runtime.InteropServices;
 
+// NativeErrors redirects the process's standard error, so the tests run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace vtk.Tests;
 
 /// <summary>
