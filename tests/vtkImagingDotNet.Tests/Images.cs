@@ -6,8 +6,8 @@ using System.Runtime.InteropServices;
 namespace vtk.Tests;
 
 /// <summary>
-/// The one helper of the tests: an image from a managed array (vtkImageImport) and the voxels of
-/// an image back as doubles (vtkImageExport).
+/// The shared helper of the tests: an image from a managed array (vtkImageImport), the voxels of
+/// an image back as doubles (vtkImageExport), and a filter run between the two.
 /// </summary>
 static class Images
 {
