@@ -19,11 +19,9 @@ public class CombiningTests
         Assert.Equal(2, append.GetNumberOfInputs());
         Assert.Equal(b.GetOutput().GetNativePointer(), append.GetInput(1).GetNativePointer());
         Assert.Equal(a.GetOutput().GetNativePointer(), append.GetInput().GetNativePointer());
-        append.Update();
-        Assert.Equal(new double[] { 1, 2, 3, 4, 5 }, Images.Read(append.GetOutput()));
+        Assert.Equal(new double[] { 1, 2, 3, 4, 5 }, Images.Run(append));
         append.SetInput(1, a.GetOutput());
-        append.Update();
-        Assert.Equal(new double[] { 1, 2, 1, 2 }, Images.Read(append.GetOutput()));
+        Assert.Equal(new double[] { 1, 2, 1, 2 }, Images.Run(append));
         append.SetInput(b.GetOutput());
         Assert.Equal(1, append.GetNumberOfInputs());
     }
@@ -43,8 +41,7 @@ public class CombiningTests
         Assert.Equal(0.5, blend.GetOpacity(1));
         blend.SetBlendModeToNormal();
         Assert.Equal("Normal", blend.GetBlendModeAsString());
-        blend.Update();
-        Assert.Equal(new double[] { 50, 150, 50, 150 }, Images.Read(blend.GetOutput()));
+        Assert.Equal(new double[] { 50, 150, 50, 150 }, Images.Run(blend));
 
         using var stencil = new vtkImageStencilData();
         stencil.SetExtent(0, 3, 0, 0, 0, 0);
@@ -52,8 +49,7 @@ public class CombiningTests
         stencil.InsertNextExtent(2, 3, 0, 0);
         blend.SetStencil(stencil);
         Assert.Equal(stencil.GetNativePointer(), blend.GetStencil().GetNativePointer());
-        blend.Update();
-        Assert.Equal(new double[] { 100, 200, 50, 150 }, Images.Read(blend.GetOutput()));
+        Assert.Equal(new double[] { 100, 200, 50, 150 }, Images.Run(blend));
         blend.SetBlendModeToCompound();
         Assert.Equal("Compound", blend.GetBlendModeAsString());
     }
@@ -66,8 +62,7 @@ public class CombiningTests
         using var checkerboard = new vtkImageCheckerboard();
         checkerboard.SetInput(a.GetOutput());
         checkerboard.SetInput(1, b.GetOutput());
-        checkerboard.Update();
-        Assert.Equal(new double[] { 1, 1, 2, 2, 1, 1, 2, 2, 2, 2, 1, 1, 2, 2, 1, 1 }, Images.Read(checkerboard.GetOutput()));
+        Assert.Equal(new double[] { 1, 1, 2, 2, 1, 1, 2, 2, 2, 2, 1, 1, 2, 2, 1, 1 }, Images.Run(checkerboard));
 
         // The split lies at the default position 0: x <= 0 and y <= 0 are the first input's side.
         using var wipe = new vtkImageRectilinearWipe();
@@ -76,8 +71,7 @@ public class CombiningTests
         double[] Wipe(Action mode)
         {
             mode();
-            wipe.Update();
-            return Images.Read(wipe.GetOutput());
+            return Images.Run(wipe);
         }
         Assert.Equal(new double[] { 1, 2, 2, 2, 2, 1, 1, 1, 2, 1, 1, 1, 2, 1, 1, 1 }, Wipe(wipe.SetWipeToQuad));
         Assert.Equal(new double[] { 1, 2, 2, 2, 1, 2, 2, 2, 1, 2, 2, 2, 1, 2, 2, 2 }, Wipe(wipe.SetWipeToHorizontal));

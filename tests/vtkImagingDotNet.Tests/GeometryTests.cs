@@ -24,8 +24,7 @@ public class GeometryTests
         Assert.Equal(new[] { 0, 1, 0, 0, 0, 0 }, clip.GetOutputWholeExtent());
         clip.ResetOutputWholeExtent();
         Assert.Equal(new[] { 0, 3, 0, 0, 0, 0 }, clip.GetOutputWholeExtent());
-        clip.Update();
-        Assert.Equal(new double[] { 1, 2, 3, 4 }, Images.Read(clip.GetOutput()));
+        Assert.Equal(new double[] { 1, 2, 3, 4 }, Images.Run(clip));
     }
 
     [Fact]

@@ -95,8 +95,7 @@ public class NeighbourhoodTests
         using var suppression = new vtkImageNonMaximumSuppression();
         suppression.SetMagnitudeInput(magnitude.GetOutput());
         suppression.SetVectorInput(vectors.GetOutput());
-        suppression.Update();
-        Assert.Equal(new double[] { 0, 0, 5, 0, 0 }, Images.Read(suppression.GetOutput()));
+        Assert.Equal(new double[] { 0, 0, 5, 0, 0 }, Images.Run(suppression));
     }
 
     [Fact]

@@ -122,16 +122,13 @@ public class ObjectServicesTests
         threshold.SetOutValue(-1);
         threshold.SetOutputScalarTypeToFloat();
         threshold.ThresholdByUpper(100);
-        threshold.Update();
-        Assert.Equal(new double[] { -1, -1, 1, 1 }, Images.Read(threshold.GetOutput(), out var export));
+        Assert.Equal(new double[] { -1, -1, 1, 1 }, Images.Run(threshold, out var export));
         Assert.Equal("float", export.GetDataScalarTypeAsString());
         threshold.ThresholdByLower(50);
-        threshold.Update();
-        Assert.Equal(new double[] { 1, 1, -1, -1 }, Images.Read(threshold.GetOutput()));
+        Assert.Equal(new double[] { 1, 1, -1, -1 }, Images.Run(threshold));
         threshold.ThresholdBetween(20, 150);
         threshold.SetOutputScalarTypeToShort();
-        threshold.Update();
-        Assert.Equal(new double[] { -1, 1, 1, -1 }, Images.Read(threshold.GetOutput(), out export));
+        Assert.Equal(new double[] { -1, 1, 1, -1 }, Images.Run(threshold, out export));
         Assert.Equal("short", export.GetDataScalarTypeAsString());
     }
 }

@@ -25,8 +25,7 @@ public class PointFilterTests
         using var shiftScale = new vtkImageShiftScale();
         shiftScale.SetOutputScalarTypeToShort();
         shiftScale.SetInput(import.GetOutput());
-        shiftScale.Update();
-        Assert.Equal(new double[] { 1, -2, 300 }, Images.Read(shiftScale.GetOutput(), out var export));
+        Assert.Equal(new double[] { 1, -2, 300 }, Images.Run(shiftScale, out var export));
         Assert.Equal("short", export.GetDataScalarTypeAsString());
     }
 
@@ -141,8 +140,7 @@ public class PointFilterTests
         mask.SetMaskInput(maskImage.GetOutput());
         mask.SetMaskedOutputValue(9);
         Assert.Equal(1, mask.GetMaskedOutputValueLength());
-        mask.Update();
-        Assert.Equal(new double[] { 9, 2, 9, 4 }, Images.Read(mask.GetOutput()));
+        Assert.Equal(new double[] { 9, 2, 9, 4 }, Images.Run(mask));
         mask.SetMaskedOutputValue(9, 8);
         Assert.Equal(2, mask.GetMaskedOutputValueLength());
         mask.SetMaskedOutputValue(9, 8, 7);

@@ -20,8 +20,7 @@ public class SourceTests
         canvas.SetDrawColor(50, 0);
         canvas.DrawPoint(8, 8);
         canvas.DrawSegment(0, 6, 9, 6);
-        canvas.Update();
-        var v = Images.Read(canvas.GetOutput());
+        var v = Images.Run(canvas);
         Assert.Equal(100, v.Length);
         Assert.Equal(200, At(v, 2, 2, 10));
         Assert.Equal(200, At(v, 3, 1, 10));
@@ -33,8 +32,7 @@ public class SourceTests
         using var patch = Images.Import(new byte[] { 7, 8, 9, 10 }, 1, 1);
         canvas.DrawImage(5, 0, patch.GetOutput());
         canvas.DrawImage(0, 8, patch.GetOutput(), 1, 0, 1, 2);
-        canvas.Update();
-        v = Images.Read(canvas.GetOutput());
+        v = Images.Run(canvas);
         Assert.Equal(new double[] { 7, 8 }, v.Skip(5).Take(2));
         Assert.Equal(new double[] { 9, 10 }, v.Skip(15).Take(2));
         Assert.Equal(8, At(v, 0, 8, 10));
@@ -56,8 +54,7 @@ public class SourceTests
         canvas.SetDrawColor(3);
         canvas.DrawCircle(5, 5, 2);
         canvas.DrawSegment3D(9, 3, 0, 9, 5, 0);
-        canvas.Update();
-        var v = Images.Read(canvas.GetOutput(), out var export);
+        var v = Images.Run(canvas, out var export);
         Assert.Equal("float", export.GetDataScalarTypeAsString());
         Assert.Equal(1, At(v, 1, 1, 10));
         Assert.Equal(0, At(v, 8, 8, 10));
@@ -67,13 +64,11 @@ public class SourceTests
         Assert.Equal(0, At(v, 5, 5, 10));
         canvas.SetDrawColor(4);
         canvas.FillPixel(8, 8);
-        canvas.Update();
-        v = Images.Read(canvas.GetOutput());
+        v = Images.Run(canvas);
         Assert.Equal(4, At(v, 8, 8, 10));
         Assert.Equal(1, At(v, 1, 1, 10));
         canvas.SetScalarTypeToShort();
-        canvas.Update();
-        Images.Read(canvas.GetOutput(), out export);
+        Images.Run(canvas, out export);
         Assert.Equal("short", export.GetDataScalarTypeAsString());
     }
 
@@ -84,8 +79,7 @@ public class SourceTests
         ellipsoid.SetWholeExtent(0, 255, 120, 136, 0, 0);
         Assert.Equal(new[] { 0, 255, 120, 136, 0, 0 }, ellipsoid.GetWholeExtent());
         ellipsoid.SetOutputScalarTypeToFloat();
-        ellipsoid.Update();
-        var v = Images.Read(ellipsoid.GetOutput(), out var export);
+        var v = Images.Run(ellipsoid, out var export);
         Assert.Equal("float", export.GetDataScalarTypeAsString());
         Assert.Equal(255, At(v, 128, 8, 256));
         Assert.Equal(0, At(v, 0, 0, 256));
@@ -98,16 +92,14 @@ public class SourceTests
     {
         using var gaussian = new vtkImageGaussianSource();
         gaussian.SetWholeExtent(0, 100, 0, 0, 0, 0);
-        gaussian.Update();
-        var g = Images.Read(gaussian.GetOutput());
+        var g = Images.Run(gaussian);
         Assert.Equal(101, g.Length);
         Assert.Equal(1, g[0]);
         Assert.Equal(Math.Exp(-0.5), g[100], 9);
 
         using var noise = new vtkImageNoiseSource();
         noise.SetWholeExtent(0, 99, 0, 1, 0, 0);
-        noise.Update();
-        var n = Images.Read(noise.GetOutput());
+        var n = Images.Run(noise);
         Assert.Equal(200, n.Length);
         Assert.All(n, x => Assert.InRange(x, 0, 10));
         Assert.True(n.Distinct().Count() > 100);
@@ -115,8 +107,7 @@ public class SourceTests
         using var sinusoid = new vtkImageSinusoidSource();
         sinusoid.SetWholeExtent(0, 9, 0, 2, 0, 0);
         sinusoid.SetDirection(0, 1, 0);
-        sinusoid.Update();
-        var s = Images.Read(sinusoid.GetOutput());
+        var s = Images.Run(sinusoid);
         Assert.Equal(30, s.Length);
         Assert.Equal(Enumerable.Repeat(255.0, 10), s.Take(10));
         Assert.All(s.Skip(10).Take(10), x => Assert.Equal(255 * Math.Cos(Math.PI / 10), x, 6));
@@ -128,8 +119,7 @@ public class SourceTests
         using var grid = new vtkImageGridSource();
         grid.SetDataScalarTypeToShort();
         Assert.Equal("short", grid.GetDataScalarTypeAsString());
-        grid.Update();
-        var v = Images.Read(grid.GetOutput(), out var export);
+        var v = Images.Run(grid, out var export);
         Assert.Equal("short", export.GetDataScalarTypeAsString());
         Assert.Equal(256 * 256, v.Length);
         Assert.Equal(1, At(v, 5, 0, 256));
@@ -146,8 +136,7 @@ public class SourceTests
         mandelbrot.SetProjectionAxes(0, 1, 2);
         mandelbrot.SetSizeCX(2, 2, 0, 0);
         Assert.Equal(new[] { 2.0, 2, 0, 0 }, mandelbrot.GetSizeCX());
-        mandelbrot.Update();
-        var v = Images.Read(mandelbrot.GetOutput(), out var export);
+        var v = Images.Run(mandelbrot, out var export);
         Assert.Equal(new[] { -1.75, -1.25, 0 }, export.GetDataOrigin());
         Assert.Equal(100, At(v, 3, 2, 5));
         Assert.InRange(At(v, 0, 0, 5), 1, 3);
@@ -155,16 +144,14 @@ public class SourceTests
         mandelbrot.Zoom(0.5);
         Assert.Equal(new[] { 1.0, 1, 0, 0 }, mandelbrot.GetSizeCX());
         mandelbrot.Pan(2, 1, 0);
-        mandelbrot.Update();
-        Images.Read(mandelbrot.GetOutput(), out export);
+        Images.Run(mandelbrot, out export);
         Assert.Equal(new[] { -1.25, -1.0, 0 }, export.GetDataOrigin());
 
         using var copy = new vtkImageMandelbrotSource();
         copy.SetWholeExtent(0, 4, 0, 4, 0, 0);
         copy.CopyOriginAndSample(mandelbrot);
         Assert.Equal(new[] { 1.0, 1 }, copy.GetSizeCX().Take(2));
-        copy.Update();
-        Images.Read(copy.GetOutput(), out export);
+        Images.Run(copy, out export);
         Assert.Equal(new[] { -1.25, -1.0, 0 }, export.GetDataOrigin());
     }
 
@@ -172,15 +159,13 @@ public class SourceTests
     public void TexturesHaveTheirDefaultSize()
     {
         using var boolean = new vtkBooleanTexture();
-        boolean.Update();
-        var b = Images.Read(boolean.GetOutput(), out var export);
+        var b = Images.Run(boolean, out var export);
         Assert.Equal(new[] { 12, 12, 1 }, export.GetDataDimensions());
         Assert.Equal(2, export.GetDataNumberOfScalarComponents());
         Assert.Equal(255, b[0]);
 
         using var triangular = new vtkTriangularTexture();
-        triangular.Update();
-        var t = Images.Read(triangular.GetOutput(), out export);
+        var t = Images.Run(triangular, out export);
         Assert.Equal(new[] { 64, 64, 1 }, export.GetDataDimensions());
         Assert.Equal(2, export.GetDataNumberOfScalarComponents());
         Assert.Equal(8192, t.Length);
@@ -195,8 +180,7 @@ public class SourceTests
         load.ComputeEffectiveStressOff();
         load.ComputeEffectiveStressOn();
         Assert.Equal(1, load.GetComputeEffectiveStress());
-        load.Update();
-        var v = Images.Read(load.GetOutput(), out var export);
+        var v = Images.Run(load, out var export);
         Assert.Equal(new[] { 3, 3, 3 }, export.GetDataDimensions());
         Assert.Equal("float", export.GetDataScalarTypeAsString());
         Assert.Equal(v.Max(), v[22]);

@@ -24,13 +24,11 @@ public class StencilAndPointTests
         apply.SetBackgroundValue(-1);
         Assert.Equal(-1, apply.GetBackgroundValue());
         Assert.Equal(copy.GetNativePointer(), apply.GetStencil().GetNativePointer());
-        apply.Update();
-        Assert.Equal(new double[] { -1, 2, 3, 4, -1, -1 }, Images.Read(apply.GetOutput()));
+        Assert.Equal(new double[] { -1, 2, 3, 4, -1, -1 }, Images.Run(apply));
         using var background = Images.Import(new double[] { 9, 8, 7, 6, 5, 4 }, 2, 1);
         apply.SetInput(2, background.GetOutput());
         Assert.Equal(background.GetOutput().GetNativePointer(), apply.GetBackgroundInput().GetNativePointer());
-        apply.Update();
-        Assert.Equal(new double[] { 9, 2, 3, 4, 5, 4 }, Images.Read(apply.GetOutput()));
+        Assert.Equal(new double[] { 9, 2, 3, 4, 5, 4 }, Images.Run(apply));
     }
 
     [Fact]
@@ -48,8 +46,7 @@ public class StencilAndPointTests
             apply.SetInput(image.GetOutput());
             apply.SetInput(1, toStencil.GetOutput());
             apply.SetBackgroundValue(0);
-            apply.Update();
-            return Images.Read(apply.GetOutput());
+            return Images.Run(apply);
         }
         toStencil.ThresholdByUpper(4);
         Assert.Equal(new double[] { 0, 5, 9, 5 }, Masked());
