@@ -1,7 +1,9 @@
 // libvtkImaging: the C export layer that the managed wrappers call through DllImport. One
 // extern "C" function a native operation, each calling the VTK 9.1 method of that name, or, for a
 // VTK 5 name, the VTK 9.1 method that took its place.
+#include <algorithm>
 #include <cstring>
+#include <unordered_map>
 
 #include <vtkAbstractTransform.h>
 #include <vtkAlgorithm.h>
@@ -116,6 +118,7 @@
 #include <vtkImplicitFunction.h>
 #include <vtkImplicitFunctionToImageStencil.h>
 #include <vtkInformation.h>
+#include <vtkInformationVector.h>
 #include <vtkMatrix4x4.h>
 #include <vtkObject.h>
 #include <vtkPointLoad.h>
@@ -131,6 +134,7 @@
 #include <vtkStreamingDemandDrivenPipeline.h>
 #include <vtkTrivialProducer.h>
 #include <vtkSmartPointer.h>
+#include <vtkWeakPointer.h>
 #include "vtkImageSpatialFilter.h"
 
 #define EXPORT extern "C" __attribute__((visibility("default")))
@@ -165,32 +169,63 @@ EXPORT vtkObject* vtkObject_NewInstance(vtkObject* o)
   return made;
 }
 
+// VTK 5's SetInput(data) connected the pipeline to the algorithm that made the data. VTK 9's data
+// objects no longer know it, so the layer remembers it where it hands an algorithm's output out.
+static std::unordered_map<vtkDataObject*, vtkWeakPointer<vtkAlgorithm>> makers;
+template <class D>
+static D* Made(vtkAlgorithm* o, D* d)
+{
+  if (d)
+    makers[d] = o;
+  return d;
+}
+
+// The output port of the algorithm that made the data, while that algorithm still outputs it, so
+// that an Update updates the chain; other data gets a trivial producer that hands it on (VTK 9's
+// SetInputData). source holds that algorithm while the input is set.
+static vtkAlgorithmOutput* Source(vtkDataObject* d, vtkSmartPointer<vtkAlgorithm>& source)
+{
+  if (!d)
+    return nullptr;
+  auto made = makers.find(d);
+  source = made == makers.end() ? nullptr : made->second.GetPointer();
+  if (!source || source->GetOutputDataObject(0) != d)
+  {
+    auto producer = vtkSmartPointer<vtkTrivialProducer>::New();
+    producer->SetOutput(d);
+    source = producer;
+  }
+  return source->GetOutputPort();
+}
+
+// VTK 5's SetInput(port, data), connected.
+static void SetInput(vtkAlgorithm* o, int port, vtkDataObject* d)
+{
+  vtkSmartPointer<vtkAlgorithm> source;
+  o->SetInputConnection(port, Source(d, source));
+}
+
 // VTK 5's SetInput(num, data) of the filters with several inputs on port 0: the num-th of those
 // inputs, added when it is the next one. (VTK 9's SetInputData(num, data) takes num as a port.)
 template <class C>
-static void SetNthInputData(C* o, int num, vtkDataObject* input)
+static void SetNthInput(C* o, int num, vtkDataObject* d)
 {
+  vtkSmartPointer<vtkAlgorithm> source;
   if (num < o->GetNumberOfInputConnections(0))
-  {
-    vtkNew<vtkTrivialProducer> producer;
-    producer->SetOutput(input);
-    o->ReplaceNthInputConnection(num, producer->GetOutputPort());
-  }
+    o->ReplaceNthInputConnection(num, Source(d, source));
   else
-  {
-    o->AddInputDataObject(0, input);
-  }
+    o->AddInputConnection(0, Source(d, source));
 }
 
-// The pipeline, with VTK 5's SetInput(port, data) as VTK 9's SetInputData.
+// The pipeline.
 EXPORT void vtkAlgorithm_Update(vtkAlgorithm* o) { o->Update(); }
 // VTK 5's vtkImageStencil took its stencil on port 1 and a background image on port 2; VTK 9.1
 // has them the other way round.
 EXPORT void vtkImageAlgorithm_SetInputData(vtkImageAlgorithm* o, int port, vtkDataObject* d)
 {
-  o->SetInputData(port > 0 && vtkImageStencil::SafeDownCast(o) ? 3 - port : port, d);
+  SetInput(o, port > 0 && vtkImageStencil::SafeDownCast(o) ? 3 - port : port, d);
 }
-EXPORT vtkImageData* vtkImageAlgorithm_GetOutput(vtkImageAlgorithm* o) { return o->GetOutput(); }
+EXPORT vtkImageData* vtkImageAlgorithm_GetOutput(vtkImageAlgorithm* o) { return Made(o, o->GetOutput()); }
 EXPORT vtkInformation* vtkInformation_New() { return vtkInformation::New(); }
 
 CAST(vtkAbstractTransform)
@@ -207,7 +242,30 @@ CAST(vtkObject)
 CAST(vtkScalarsToColors)
 
 CLASS(vtkBooleanTexture)
-CLASS(vtkExtractVOI)
+// VTK 5's vtkExtractVOI clipped its VOI (all of the input by default) to the input's whole extent;
+// VTK 9.1's makes the unclipped VOI the output's whole extent, which no export can read. This one
+// clips it for the base's RequestInformation.
+struct ExtractVOI : vtkExtractVOI
+{
+  int RequestInformation(vtkInformation* r, vtkInformationVector** in, vtkInformationVector* out) override
+  {
+    int voi[6];
+    int* whole = in[0]->GetInformationObject(0)->Get(vtkStreamingDemandDrivenPipeline::WHOLE_EXTENT());
+    std::copy(this->VOI, this->VOI + 6, voi);
+    for (int i = 0; i < 6; i++)
+      this->VOI[i] = i % 2 ? std::min(voi[i], whole[i]) : std::max(voi[i], whole[i]);
+    int done = vtkExtractVOI::RequestInformation(r, in, out);
+    std::copy(voi, voi + 6, this->VOI);
+    return done;
+  }
+};
+CAST(vtkExtractVOI)
+EXPORT vtkExtractVOI* vtkExtractVOI_New()
+{
+  vtkExtractVOI* o = new ExtractVOI;
+  o->InitializeObjectBase();
+  return o;
+}
 CLASS(vtkGaussianSplatter)
 CLASS(vtkImageAccumulate)
 CLASS(vtkImageAnisotropicDiffusion2D)
@@ -301,7 +359,9 @@ CLASS(vtkImageSpatialAlgorithm)
 CLASS(vtkImageSpatialFilter)
 CLASS(vtkImageStencil)
 CLASS(vtkImageStencilData)
-CLASS(vtkImageStencilSource)
+// VTK 5's vtkImageStencilSource was the base of every stencil filter (see vtkObjectBase_IsA).
+EXPORT vtkImageStencilAlgorithm* vtkImageStencilSource_SafeDownCast(vtkObjectBase* o) { return vtkImageStencilAlgorithm::SafeDownCast(o); }
+EXPORT vtkImageStencilSource* vtkImageStencilSource_New() { return vtkImageStencilSource::New(); }
 CLASS(vtkImageThreshold)
 CLASS(vtkImageToImageStencil)
 CLASS(vtkImageTranslateExtent)
@@ -324,28 +384,29 @@ G0(const char*, vtkGaussianSplatter, GetAccumulationModeAsString)
 EXPORT void vtkGaussianSplatter_ComputeModelBounds(vtkGaussianSplatter* o, vtkDataSet* input, vtkImageData* output, vtkInformation* outInfo) { o->ComputeModelBounds(input, output, outInfo); }
 EXPORT void vtkImageAccumulate_SetComponentExtent(vtkImageAccumulate* o, int minX, int maxX, int minY, int maxY, int minZ, int maxZ) { o->SetComponentExtent(minX, maxX, minY, maxY, minZ, maxZ); }
 G0(int*, vtkImageAccumulate, GetComponentExtent)
-EXPORT void vtkImageAccumulate_SetStencil(vtkImageAccumulate* o, vtkImageStencilData* stencil) { o->SetStencilData(stencil); }
+EXPORT void vtkImageAccumulate_SetStencil(vtkImageAccumulate* o, vtkImageStencilData* stencil) { SetInput(o, 1, stencil); }
 G0(vtkImageStencilData*, vtkImageAccumulate, GetStencil)
 EXPORT void vtkImageAnisotropicDiffusion2D_SetNumberOfIterations(vtkImageAnisotropicDiffusion2D* o, int num) { o->SetNumberOfIterations(num); }
 EXPORT void vtkImageAnisotropicDiffusion3D_SetNumberOfIterations(vtkImageAnisotropicDiffusion3D* o, int num) { o->SetNumberOfIterations(num); }
-EXPORT void vtkImageAppend_SetInput_1(vtkImageAppend* o, vtkDataObject* input) { o->SetInputData(input); }
-EXPORT void vtkImageAppend_SetInput_2(vtkImageAppend* o, int num, vtkDataObject* input) { SetNthInputData(o, num, input); }
+// VTK 5: SetInput(data) is SetInput(0, data).
+EXPORT void vtkImageAppend_SetInput_1(vtkImageAppend* o, vtkDataObject* input) { SetNthInput(o, 0, input); }
+EXPORT void vtkImageAppend_SetInput_2(vtkImageAppend* o, int num, vtkDataObject* input) { SetNthInput(o, num, input); }
 EXPORT vtkDataObject* vtkImageAppend_GetInput_0(vtkImageAppend* o) { return o->GetInput(); }
 EXPORT vtkDataObject* vtkImageAppend_GetInput_1(vtkImageAppend* o, int num) { return o->GetInput(num); }
 G0(int, vtkImageAppend, GetNumberOfInputs)
-EXPORT void vtkImageAppendComponents_SetInput_1(vtkImageAppendComponents* o, vtkDataObject* input) { o->SetInputData(input); }
-EXPORT void vtkImageAppendComponents_SetInput_2(vtkImageAppendComponents* o, int num, vtkDataObject* input) { SetNthInputData(o, num, input); }
+EXPORT void vtkImageAppendComponents_SetInput_1(vtkImageAppendComponents* o, vtkDataObject* input) { SetNthInput(o, 0, input); }
+EXPORT void vtkImageAppendComponents_SetInput_2(vtkImageAppendComponents* o, int num, vtkDataObject* input) { SetNthInput(o, num, input); }
 EXPORT vtkDataObject* vtkImageAppendComponents_GetInput_0(vtkImageAppendComponents* o) { return o->GetInput(); }
 EXPORT vtkDataObject* vtkImageAppendComponents_GetInput_1(vtkImageAppendComponents* o, int num) { return o->GetInput(num); }
 G0(int, vtkImageAppendComponents, GetNumberOfInputs)
-EXPORT void vtkImageBlend_SetInput_1(vtkImageBlend* o, vtkDataObject* input) { o->SetInputData(input); }
-EXPORT void vtkImageBlend_SetInput_2(vtkImageBlend* o, int num, vtkDataObject* input) { SetNthInputData(o, num, input); }
+EXPORT void vtkImageBlend_SetInput_1(vtkImageBlend* o, vtkDataObject* input) { SetNthInput(o, 0, input); }
+EXPORT void vtkImageBlend_SetInput_2(vtkImageBlend* o, int num, vtkDataObject* input) { SetNthInput(o, num, input); }
 EXPORT vtkDataObject* vtkImageBlend_GetInput_0(vtkImageBlend* o) { return o->GetInput(); }
 EXPORT vtkDataObject* vtkImageBlend_GetInput_1(vtkImageBlend* o, int num) { return o->GetInput(num); }
 G0(int, vtkImageBlend, GetNumberOfInputs)
 EXPORT void vtkImageBlend_SetOpacity(vtkImageBlend* o, int idx, double opacity) { o->SetOpacity(idx, opacity); }
 EXPORT double vtkImageBlend_GetOpacity(vtkImageBlend* o, int idx) { return o->GetOpacity(idx); }
-EXPORT void vtkImageBlend_SetStencil(vtkImageBlend* o, vtkImageStencilData* stencil) { o->SetStencilData(stencil); }
+EXPORT void vtkImageBlend_SetStencil(vtkImageBlend* o, vtkImageStencilData* stencil) { SetInput(o, 1, stencil); }
 G0(vtkImageStencilData*, vtkImageBlend, GetStencil)
 V0(vtkImageBlend, SetBlendModeToNormal)
 V0(vtkImageBlend, SetBlendModeToCompound)
@@ -405,6 +466,11 @@ V0(vtkImageCast, SetOutputScalarTypeToChar)
 // extent, as the extent translator splits it.
 EXPORT void vtkImageClip_SetOutputWholeExtent_2(vtkImageClip* o, int piece, int numPieces)
 {
+  if (!o->GetNumberOfInputConnections(0))
+  {
+    vtkErrorWithObjectMacro(o, "SetOutputWholeExtent: a piece needs an input");
+    return;
+  }
   vtkNew<vtkExtentTranslator> translator;
   o->UpdateInformation();
   translator->SetWholeExtent(o->GetInputInformation()->Get(vtkStreamingDemandDrivenPipeline::WHOLE_EXTENT()));
@@ -420,7 +486,7 @@ V0(vtkImageConnector, RemoveAllSeeds)
 EXPORT void vtkImageContinuousDilate3D_SetKernelSize(vtkImageContinuousDilate3D* o, int size0, int size1, int size2) { o->SetKernelSize(size0, size1, size2); }
 EXPORT void vtkImageContinuousErode3D_SetKernelSize(vtkImageContinuousErode3D* o, int size0, int size1, int size2) { o->SetKernelSize(size0, size1, size2); }
 EXPORT void vtkImageDecomposeFilter_SetDimensionality(vtkImageDecomposeFilter* o, int dim) { o->SetDimensionality(dim); }
-EXPORT void vtkImageDifference_SetImage(vtkImageDifference* o, vtkDataObject* image) { o->SetImageData(image); }
+EXPORT void vtkImageDifference_SetImage(vtkImageDifference* o, vtkDataObject* image) { SetInput(o, 1, image); }
 G0(vtkImageData*, vtkImageDifference, GetImage)
 G0(double, vtkImageDifference, GetError)
 G0(double, vtkImageDifference, GetThresholdedError)
@@ -522,8 +588,8 @@ EXPORT void vtkImageMask_SetMaskedOutputValue_13(vtkImageMask* o, double v1, dou
 EXPORT void vtkImageMask_SetMaskedOutputValue_14(vtkImageMask* o, double v1, double v2) { o->SetMaskedOutputValue(v1, v2); }
 EXPORT void vtkImageMask_SetMaskedOutputValue_15(vtkImageMask* o, double v) { o->SetMaskedOutputValue(v); }
 EXPORT int vtkImageMask_GetMaskedOutputValueLength_16(vtkImageMask* o) { return o->GetMaskedOutputValueLength(); }
-EXPORT void vtkImageMask_SetImageInput_17(vtkImageMask* o, vtkImageData* in) { o->SetImageInputData(in); }
-EXPORT void vtkImageMask_SetMaskInput_18(vtkImageMask* o, vtkImageData* in) { o->SetMaskInputData(in); }
+EXPORT void vtkImageMask_SetImageInput_17(vtkImageMask* o, vtkImageData* in) { SetInput(o, 0, in); }
+EXPORT void vtkImageMask_SetMaskInput_18(vtkImageMask* o, vtkImageData* in) { SetInput(o, 1, in); }
 EXPORT void vtkImageMaskBits_SetMasks_20(vtkImageMaskBits* o, unsigned int mask1, unsigned int mask2, unsigned int mask3) { o->SetMasks(mask1, mask2, mask3); }
 EXPORT void vtkImageMaskBits_SetMasks_21(vtkImageMaskBits* o, unsigned int mask1, unsigned int mask2) { o->SetMasks(mask1, mask2); }
 EXPORT void vtkImageMaskBits_SetMask_22(vtkImageMaskBits* o, unsigned int mask) { o->SetMask(mask); }
@@ -555,8 +621,8 @@ EXPORT void vtkImageMathematics_SetOperationToAddConstant_39(vtkImageMathematics
 EXPORT void vtkImageMathematics_SetOperationToReplaceCByK_40(vtkImageMathematics* o) { o->SetOperationToReplaceCByK(); }
 EXPORT void vtkImageMedian3D_SetKernelSize_15(vtkImageMedian3D* o, int size0, int size1, int size2) { o->SetKernelSize(size0, size1, size2); }
 EXPORT void vtkImageNoiseSource_SetWholeExtent_13(vtkImageNoiseSource* o, int xMinx, int xMax, int yMin, int yMax, int zMin, int zMax) { o->SetWholeExtent(xMinx, xMax, yMin, yMax, zMin, zMax); }
-EXPORT void vtkImageNonMaximumSuppression_SetMagnitudeInput_17(vtkImageNonMaximumSuppression* o, vtkImageData* input) { o->SetMagnitudeInputData(input); }
-EXPORT void vtkImageNonMaximumSuppression_SetVectorInput_18(vtkImageNonMaximumSuppression* o, vtkImageData* input) { o->SetVectorInputData(input); }
+EXPORT void vtkImageNonMaximumSuppression_SetMagnitudeInput_17(vtkImageNonMaximumSuppression* o, vtkImageData* input) { SetInput(o, 0, input); }
+EXPORT void vtkImageNonMaximumSuppression_SetVectorInput_18(vtkImageNonMaximumSuppression* o, vtkImageData* input) { SetInput(o, 1, input); }
 EXPORT void vtkImageOpenClose3D_SetKernelSize_15(vtkImageOpenClose3D* o, int size0, int size1, int size2) { o->SetKernelSize(size0, size1, size2); }
 EXPORT void vtkImageOpenClose3D_SetOpenValue_16(vtkImageOpenClose3D* o, double value) { o->SetOpenValue(value); }
 EXPORT double vtkImageOpenClose3D_GetOpenValue_17(vtkImageOpenClose3D* o) { return o->GetOpenValue(); }
@@ -593,7 +659,7 @@ EXPORT void vtkImageReslice_SetInterpolate(vtkImageReslice* o, int t) { o->SetIn
 V0(vtkImageReslice, InterpolateOn)
 V0(vtkImageReslice, InterpolateOff)
 G0(int, vtkImageReslice, GetInterpolate)
-EXPORT void vtkImageReslice_SetStencil(vtkImageReslice* o, vtkImageStencilData* stencil) { o->SetStencilData(stencil); }
+EXPORT void vtkImageReslice_SetStencil(vtkImageReslice* o, vtkImageStencilData* stencil) { SetInput(o, 1, stencil); }
 G0(vtkImageStencilData*, vtkImageReslice, GetStencil)
 V0(vtkImageSeedConnectivity, RemoveAllSeeds)
 EXPORT void vtkImageSeedConnectivity_AddSeed_2(vtkImageSeedConnectivity* o, int i0, int i1) { o->AddSeed(i0, i1); }
@@ -627,7 +693,7 @@ EXPORT void vtkImageStencilData_InsertNextExtent(vtkImageStencilData* o, int r1,
 EXPORT void vtkImageStencilData_SetExtent(vtkImageStencilData* o, int x1, int x2, int y1, int y2, int z1, int z2) { o->SetExtent(x1, x2, y1, y2, z1, z2); }
 V0(vtkImageStencilData, AllocateExtents)
 EXPORT void vtkImageStencilSource_SetOutput(vtkImageStencilAlgorithm* o, vtkImageStencilData* output) { o->SetOutput(output); }
-EXPORT vtkImageStencilData* vtkImageStencilSource_GetOutput(vtkImageStencilAlgorithm* o) { return o->GetOutput(); }
+EXPORT vtkImageStencilData* vtkImageStencilSource_GetOutput(vtkImageStencilAlgorithm* o) { return Made(o, o->GetOutput()); }
 EXPORT void vtkImageThreshold_ThresholdByUpper(vtkImageThreshold* o, double thresh) { o->ThresholdByUpper(thresh); }
 EXPORT void vtkImageThreshold_ThresholdByLower(vtkImageThreshold* o, double thresh) { o->ThresholdByLower(thresh); }
 EXPORT void vtkImageThreshold_ThresholdBetween(vtkImageThreshold* o, double lower, double upper) { o->ThresholdBetween(lower, upper); }
@@ -644,7 +710,7 @@ V0(vtkImageThreshold, SetOutputScalarTypeToUnsignedShort)
 V0(vtkImageThreshold, SetOutputScalarTypeToChar)
 V0(vtkImageThreshold, SetOutputScalarTypeToSignedChar)
 V0(vtkImageThreshold, SetOutputScalarTypeToUnsignedChar)
-EXPORT void vtkImageToImageStencil_SetInput(vtkImageToImageStencil* o, vtkImageData* input) { o->SetInputData(input); }
+EXPORT void vtkImageToImageStencil_SetInput(vtkImageToImageStencil* o, vtkImageData* input) { SetInput(o, 0, input); }
 G0(vtkImageData*, vtkImageToImageStencil, GetInput)
 EXPORT void vtkImageToImageStencil_ThresholdByUpper(vtkImageToImageStencil* o, double thresh) { o->ThresholdByUpper(thresh); }
 EXPORT void vtkImageToImageStencil_ThresholdByLower(vtkImageToImageStencil* o, double thresh) { o->ThresholdByLower(thresh); }

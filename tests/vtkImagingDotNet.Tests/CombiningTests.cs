@@ -22,8 +22,9 @@ public class CombiningTests
         Assert.Equal(new double[] { 1, 2, 3, 4, 5 }, Images.Run(append));
         append.SetInput(1, a.GetOutput());
         Assert.Equal(new double[] { 1, 2, 1, 2 }, Images.Run(append));
+        // SetInput(data) replaces input 0 and keeps the others.
         append.SetInput(b.GetOutput());
-        Assert.Equal(1, append.GetNumberOfInputs());
+        Assert.Equal(new double[] { 3, 4, 5, 1, 2 }, Images.Run(append));
     }
 
     [Fact]
@@ -57,12 +58,17 @@ public class CombiningTests
     [Fact]
     public void CheckerboardAndWipesChooseBetweenTwoInputs()
     {
+        // Two slices: VTK 9.1 divides by the slices a division, which one slice makes 0.
+        using var a2 = Images.Import(Ones.Concat(Ones).ToArray(), 3, 3, 1);
+        using var b2 = Images.Import(Twos.Concat(Twos).ToArray(), 3, 3, 1);
+        using var checkerboard = new vtkImageCheckerboard();
+        checkerboard.SetInput(a2.GetOutput());
+        checkerboard.SetInput(1, b2.GetOutput());
+        Assert.Equal(new double[] { 1, 1, 2, 2, 1, 1, 2, 2, 2, 2, 1, 1, 2, 2, 1, 1, 2, 2, 1, 1, 2, 2, 1, 1, 1, 1, 2, 2, 1, 1, 2, 2 },
+            Images.Run(checkerboard));
+
         using var a = Images.Import(Ones, 3, 3);
         using var b = Images.Import(Twos, 3, 3);
-        using var checkerboard = new vtkImageCheckerboard();
-        checkerboard.SetInput(a.GetOutput());
-        checkerboard.SetInput(1, b.GetOutput());
-        Assert.Equal(new double[] { 1, 1, 2, 2, 1, 1, 2, 2, 2, 2, 1, 1, 2, 2, 1, 1 }, Images.Run(checkerboard));
 
         // The split lies at the default position 0: x <= 0 and y <= 0 are the first input's side.
         using var wipe = new vtkImageRectilinearWipe();

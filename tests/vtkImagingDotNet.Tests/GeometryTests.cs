@@ -25,6 +25,21 @@ public class GeometryTests
         clip.ResetOutputWholeExtent();
         Assert.Equal(new[] { 0, 3, 0, 0, 0, 0 }, clip.GetOutputWholeExtent());
         Assert.Equal(new double[] { 1, 2, 3, 4 }, Images.Run(clip));
+        using var unconnected = new vtkImageClip();
+        Assert.Contains("needs an input", NativeErrors.Capture(() => unconnected.SetOutputWholeExtent(0, 2)));
+
+        // The clip's whole extent reaches the threshold after it; Update of the threshold runs both.
+        using var rows = Images.Import(new byte[] { 10, 50, 100, 200, 30, 70, 90, 250, 0, 1, 2, 3 }, 3, 2);
+        clip.SetInput(rows.GetOutput());
+        clip.SetOutputWholeExtent(1, 2, 0, 1, 0, 0);
+        using var threshold = new vtkImageThreshold();
+        threshold.SetInput(clip.GetOutput());
+        threshold.ThresholdByUpper(60);
+        threshold.SetInValue(255);
+        threshold.SetOutValue(0);
+        threshold.Update();
+        Assert.Equal(new double[] { 0, 255, 255, 255 }, Images.Read(threshold.GetOutput(), out var export));
+        Assert.Equal(new[] { 1, 2, 0, 1, 0, 0 }, export.GetDataExtent());
     }
 
     [Fact]

@@ -38,23 +38,20 @@ public class StencilAndPointTests
         using var toStencil = new vtkImageToImageStencil();
         toStencil.SetInput(image.GetOutput());
         Assert.Equal(image.GetOutput().GetNativePointer(), toStencil.GetInput().GetNativePointer());
-        // A new vtkImageStencil each time: VTK does not mark stencil data modified when it is remade.
-        double[] Masked()
-        {
-            toStencil.Update();
-            using var apply = new vtkImageStencil();
-            apply.SetInput(image.GetOutput());
-            apply.SetInput(1, toStencil.GetOutput());
-            apply.SetBackgroundValue(0);
-            return Images.Run(apply);
-        }
+        // Connected to the stencil filter: each Update of apply remakes the stencil.
+        using var apply = new vtkImageStencil();
+        apply.SetInput(image.GetOutput());
+        apply.SetInput(1, toStencil.GetOutput());
+        apply.SetBackgroundValue(0);
         toStencil.ThresholdByUpper(4);
-        Assert.Equal(new double[] { 0, 5, 9, 5 }, Masked());
+        Assert.Equal(new double[] { 0, 5, 9, 5 }, Images.Run(apply));
         toStencil.ThresholdByLower(5);
-        Assert.Equal(new double[] { 1, 5, 0, 5 }, Masked());
+        Assert.Equal(new double[] { 1, 5, 0, 5 }, Images.Run(apply));
         toStencil.ThresholdBetween(2, 6);
-        Assert.Equal(new double[] { 0, 5, 0, 5 }, Masked());
+        Assert.Equal(new double[] { 0, 5, 0, 5 }, Images.Run(apply));
 
+        // VTK 5's vtkImageStencilSource was the base of every stencil filter.
+        Assert.Equal(toStencil.GetNativePointer(), vtkImageStencilSource.SafeDownCast(toStencil).GetNativePointer());
         using var source = new vtkImageStencilSource();
         using var data = new vtkImageStencilData();
         source.SetOutput(data);
@@ -70,9 +67,8 @@ public class StencilAndPointTests
         using var accumulate = new vtkImageAccumulate();
         accumulate.SetComponentExtent(0, 9, 0, 0, 0, 0);
         accumulate.SetStencil(function.GetOutput());
-        double[] histogram = null;
-        var errors = NativeErrors.Capture(() => histogram = Run(accumulate, image));
-        Assert.Contains("does not contain the requested extent", errors);
+        var histogram = Run(accumulate, image);
+        Assert.Equal(10, histogram.Length);
         Assert.All(histogram, count => Assert.Equal(0, count));
     }
 
@@ -99,7 +95,10 @@ public class StencilAndPointTests
 
         using var other = new vtkGaussianSplatter();
         other.SetSampleDimensions(3, 3, 3);
-        using var output = new vtkImageThreshold().GetOutput();
+        // The threshold that made the image is gone, so the export takes the image as it is.
+        var threshold = new vtkImageThreshold();
+        using var output = threshold.GetOutput();
+        threshold.Dispose();
         using var information = new vtkInformation();
         other.ComputeModelBounds(points.GetOutput(), output, information);
         Images.Read(output, out export);
