@@ -65,9 +65,7 @@ public class GeometryTests
     {
         using var import = Images.Import(Six, 2, 1);
         using var extract = new vtkExtractVOI();
-        double[] whole = null;
-        NativeErrors.Capture(() => whole = Run(extract, import));
-        Assert.Equal(Six, whole);
+        Assert.Equal(Six, Run(extract, import));
         using var flip = new vtkImageFlip();
         flip.SetFilteredAxes(1);
         Assert.Equal(new double[] { 4, 5, 6, 1, 2, 3 }, Run(flip, import));
