@@ -511,8 +511,10 @@ G0(int, vtkImageExport, GetDataNumberOfScalarComponents)
 G0(int, vtkImageExport, GetDataScalarType)
 G0(const char*, vtkImageExport, GetDataScalarTypeAsString)
 G0(int*, vtkImageExport, GetDataExtent)
-G0(double*, vtkImageExport, GetDataSpacing)
-G0(double*, vtkImageExport, GetDataOrigin)
+// VTK 9.1 reads these from the producer's pipeline information (null where a texture sets none);
+// VTK 5 gave the input image's own, which the member still updates.
+EXPORT double* vtkImageExport_GetDataSpacing(vtkImageExport* o) { double* d = o->GetDataSpacing(); return o->GetInput() ? o->GetInput()->GetSpacing() : d; }
+EXPORT double* vtkImageExport_GetDataOrigin(vtkImageExport* o) { double* d = o->GetDataOrigin(); return o->GetInput() ? o->GetInput()->GetOrigin() : d; }
 EXPORT void vtkImageExport_SetExportVoidPointer(vtkImageExport* o, void* arg0) { o->SetExportVoidPointer(arg0); }
 G0(void*, vtkImageExport, GetExportVoidPointer)
 V0(vtkImageExport, Export)

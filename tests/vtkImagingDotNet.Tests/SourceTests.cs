@@ -163,12 +163,16 @@ public class SourceTests
         Assert.Equal(new[] { 12, 12, 1 }, export.GetDataDimensions());
         Assert.Equal(2, export.GetDataNumberOfScalarComponents());
         Assert.Equal(255, b[0]);
+        Assert.Equal(new[] { 1.0, 1, 1 }, export.GetDataSpacing());
+        Assert.Equal(new[] { 0.0, 0, 0 }, export.GetDataOrigin());
 
         using var triangular = new vtkTriangularTexture();
         var t = Images.Run(triangular, out export);
         Assert.Equal(new[] { 64, 64, 1 }, export.GetDataDimensions());
         Assert.Equal(2, export.GetDataNumberOfScalarComponents());
         Assert.Equal(8192, t.Length);
+        Assert.Equal(new[] { 1.0, 1, 1 }, export.GetDataSpacing());
+        Assert.Equal(new[] { 0.0, 0, 0 }, export.GetDataOrigin());
     }
 
     [Fact]

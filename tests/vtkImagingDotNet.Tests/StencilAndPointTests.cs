@@ -95,10 +95,8 @@ public class StencilAndPointTests
 
         using var other = new vtkGaussianSplatter();
         other.SetSampleDimensions(3, 3, 3);
-        // The threshold that made the image is gone, so the export takes the image as it is.
-        var threshold = new vtkImageThreshold();
-        using var output = threshold.GetOutput();
-        threshold.Dispose();
+        using var image = Images.Import(new double[] { 0, 0 }, 1);
+        using var output = image.GetOutput();
         using var information = new vtkInformation();
         other.ComputeModelBounds(points.GetOutput(), output, information);
         Images.Read(output, out export);
