@@ -90,8 +90,7 @@ namespace vtk
         public vtkAlgorithm(IntPtr native, bool bConst) : base(native, bConst) { }
 
         /// <summary>
-        /// Runs this algorithm on the data set as its input; an algorithm upstream is updated
-        /// first by its own caller.
+        /// Runs this algorithm, after the algorithms upstream that SetInput connected it to.
         /// </summary>
         public unsafe void Update()
         {
@@ -100,7 +99,8 @@ namespace vtk
     }
 
     /// <summary>
-    /// The VTK 5 input and output names, over VTK 9's SetInputData and GetOutput.
+    /// The VTK 5 input and output names: SetInput connects the algorithm that made the data (VTK
+    /// 9's SetInputConnection), or hands other data on (SetInputData).
     /// </summary>
     public class vtkImageAlgorithm : vtkAlgorithm
     {
