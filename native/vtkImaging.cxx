@@ -473,7 +473,10 @@ EXPORT void vtkImageClip_SetOutputWholeExtent_2(vtkImageClip* o, int piece, int 
   }
   vtkNew<vtkExtentTranslator> translator;
   o->UpdateInformation();
-  translator->SetWholeExtent(o->GetInputInformation()->Get(vtkStreamingDemandDrivenPipeline::WHOLE_EXTENT()));
+  int* whole = o->GetInputInformation()->Get(vtkStreamingDemandDrivenPipeline::WHOLE_EXTENT());
+  if (!whole)
+    return; // the input's pipeline failed and has reported why
+  translator->SetWholeExtent(whole);
   translator->SetPiece(piece);
   translator->SetNumberOfPieces(numPieces);
   translator->PieceToExtent();

@@ -27,6 +27,10 @@ public class GeometryTests
         Assert.Equal(new double[] { 1, 2, 3, 4 }, Images.Run(clip));
         using var unconnected = new vtkImageClip();
         Assert.Contains("needs an input", NativeErrors.Capture(() => unconnected.SetOutputWholeExtent(0, 2)));
+        // An input whose own pipeline fails (a threshold without input) has no whole extent to split.
+        using var inputless = new vtkImageThreshold();
+        unconnected.SetInput(inputless.GetOutput());
+        Assert.Contains("has 0 connections", NativeErrors.Capture(() => unconnected.SetOutputWholeExtent(0, 2)));
 
         // The clip's whole extent reaches the threshold after it; Update of the threshold runs both.
         using var rows = Images.Import(new byte[] { 10, 50, 100, 200, 30, 70, 90, 250, 0, 1, 2, 3 }, 3, 2);
