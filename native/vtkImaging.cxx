@@ -508,12 +508,22 @@ V0(vtkImageEllipsoidSource, SetOutputScalarTypeToChar)
 V0(vtkImageEllipsoidSource, SetOutputScalarTypeToUnsignedChar)
 V0(vtkImageEuclideanDistance, SetAlgorithmToSaito)
 V0(vtkImageEuclideanDistance, SetAlgorithmToSaitoCached)
-G0(int, vtkImageExport, GetDataMemorySize)
-G0(int*, vtkImageExport, GetDataDimensions)
+// VTK 9.1 reads the input's whole extent from pipeline information, which an input whose pipeline
+// failed (an algorithm without its input) leaves unset; VTK 5 read the input image's own, empty then.
+static bool NoWholeExtent(vtkImageExport* o)
+{
+  vtkAlgorithm* a = o; // vtkImageExport hides the input getters of vtkAlgorithm
+  if (!o->GetInput())
+    return false;
+  a->GetInputAlgorithm()->UpdateInformation();
+  return !a->GetInputInformation()->Has(vtkStreamingDemandDrivenPipeline::WHOLE_EXTENT());
+}
+EXPORT int vtkImageExport_GetDataMemorySize(vtkImageExport* o) { return NoWholeExtent(o) ? 0 : o->GetDataMemorySize(); }
+EXPORT int* vtkImageExport_GetDataDimensions(vtkImageExport* o) { return NoWholeExtent(o) ? o->GetInput()->GetDimensions() : o->GetDataDimensions(); }
 G0(int, vtkImageExport, GetDataNumberOfScalarComponents)
 G0(int, vtkImageExport, GetDataScalarType)
 G0(const char*, vtkImageExport, GetDataScalarTypeAsString)
-G0(int*, vtkImageExport, GetDataExtent)
+EXPORT int* vtkImageExport_GetDataExtent(vtkImageExport* o) { return NoWholeExtent(o) ? o->GetInput()->GetExtent() : o->GetDataExtent(); }
 // VTK 9.1 reads these from the producer's pipeline information (null where a texture sets none);
 // VTK 5 gave the input image's own, which the member still updates.
 EXPORT double* vtkImageExport_GetDataSpacing(vtkImageExport* o) { double* d = o->GetDataSpacing(); return o->GetInput() ? o->GetInput()->GetSpacing() : d; }

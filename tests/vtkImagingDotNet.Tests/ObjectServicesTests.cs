@@ -77,6 +77,16 @@ public class ObjectServicesTests
         Marshal.Copy(export.GetPointerToData(), direct, 0, 6);
         Assert.Equal(values, direct);
         Assert.Equal(export.GetNativePointer(), export.GetCallbackUserData());
+
+        // An input whose own pipeline fails (a threshold without input) is an empty image.
+        using var inputless = new vtkImageThreshold();
+        export.SetInput(inputless.GetOutput());
+        Assert.Contains("has 0 connections", NativeErrors.Capture(() =>
+        {
+            Assert.Equal(new[] { 0, 0, 0 }, export.GetDataDimensions());
+            Assert.Equal(new[] { 0, -1, 0, -1, 0, -1 }, export.GetDataExtent());
+            Assert.Equal(0, export.GetDataMemorySize());
+        }));
     }
 
     [Fact]
