@@ -462,6 +462,13 @@ V0(vtkImageCast, SetOutputScalarTypeToShort)
 V0(vtkImageCast, SetOutputScalarTypeToUnsignedShort)
 V0(vtkImageCast, SetOutputScalarTypeToUnsignedChar)
 V0(vtkImageCast, SetOutputScalarTypeToChar)
+// The whole extent of an algorithm's connected input, its information updated; null where the
+// input's pipeline failed (an algorithm without its input), which has reported why.
+static int* InputWholeExtent(vtkAlgorithm* a)
+{
+  a->GetInputAlgorithm()->UpdateInformation();
+  return a->GetInputInformation()->Get(vtkStreamingDemandDrivenPipeline::WHOLE_EXTENT());
+}
 // VTK 5's SetOutputWholeExtent(piece, numPieces): the extent of that piece of the input's whole
 // extent, as the extent translator splits it.
 EXPORT void vtkImageClip_SetOutputWholeExtent_2(vtkImageClip* o, int piece, int numPieces)
@@ -472,8 +479,7 @@ EXPORT void vtkImageClip_SetOutputWholeExtent_2(vtkImageClip* o, int piece, int 
     return;
   }
   vtkNew<vtkExtentTranslator> translator;
-  o->UpdateInformation();
-  int* whole = o->GetInputInformation()->Get(vtkStreamingDemandDrivenPipeline::WHOLE_EXTENT());
+  int* whole = InputWholeExtent(o);
   if (!whole)
     return; // the input's pipeline failed and has reported why
   translator->SetWholeExtent(whole);
@@ -509,15 +515,8 @@ V0(vtkImageEllipsoidSource, SetOutputScalarTypeToUnsignedChar)
 V0(vtkImageEuclideanDistance, SetAlgorithmToSaito)
 V0(vtkImageEuclideanDistance, SetAlgorithmToSaitoCached)
 // VTK 9.1 reads the input's whole extent from pipeline information, which an input whose pipeline
-// failed (an algorithm without its input) leaves unset; VTK 5 read the input image's own, empty then.
-static bool NoWholeExtent(vtkImageExport* o)
-{
-  vtkAlgorithm* a = o; // vtkImageExport hides the input getters of vtkAlgorithm
-  if (!o->GetInput())
-    return false;
-  a->GetInputAlgorithm()->UpdateInformation();
-  return !a->GetInputInformation()->Has(vtkStreamingDemandDrivenPipeline::WHOLE_EXTENT());
-}
+// failed leaves unset; VTK 5 read the input image's own, empty then.
+static bool NoWholeExtent(vtkImageExport* o) { return o->GetInput() && !InputWholeExtent(o); }
 EXPORT int vtkImageExport_GetDataMemorySize(vtkImageExport* o) { return NoWholeExtent(o) ? 0 : o->GetDataMemorySize(); }
 EXPORT int* vtkImageExport_GetDataDimensions(vtkImageExport* o) { return NoWholeExtent(o) ? o->GetInput()->GetDimensions() : o->GetDataDimensions(); }
 G0(int, vtkImageExport, GetDataNumberOfScalarComponents)
